@@ -8,7 +8,6 @@ using System.Runtime.Remoting.Messaging;
 using System.Threading;
 using System.Windows.Forms;
 using Declarations;
-using Declarations.Events;
 using Declarations.Media;
 using Declarations.Players;
 using Implementation;
