@@ -19,7 +19,6 @@ namespace MetroFramework.Controls
         private int _value;
         private int _minimum;
         private int _maximum = 100;
-        private bool _hideProgressText;
 
         public MetroProgressBar()
         {
@@ -46,11 +45,11 @@ namespace MetroFramework.Controls
 
         public ContentAlignment TextAlign { get; set; } = ContentAlignment.MiddleCenter;
 
-        public bool HideProgressText
-        {
-            get { return _hideProgressText; }
-            set { _hideProgressText = value; Invalidate(); }
-        }
+        /// <summary>
+        /// Read at paint time; setting it does not repaint, since derived bars flip it around
+        /// their base.OnPaintForeground call.
+        /// </summary>
+        public bool HideProgressText { get; set; }
 
         public int Minimum
         {
@@ -107,7 +106,7 @@ namespace MetroFramework.Controls
                 e.Graphics.FillRectangle(brush, 0, 0, width, ClientRectangle.Height);
             }
 
-            if (_hideProgressText) return;
+            if (HideProgressText) return;
 
             Color text = Enabled ? MetroPaint.ForeColor.ProgressBar.Normal(_theme) : MetroPaint.ForeColor.ProgressBar.Disabled(_theme);
             TextRenderer.DrawText(e.Graphics, ProgressPercentText, MetroFonts.ProgressBar(FontSize, FontWeight), ClientRectangle, text, MetroPaint.GetTextFormatFlags(TextAlign));
