@@ -304,6 +304,7 @@ namespace RecordingSelector
             this.Title_Main.Text = "Select Period";
             this.Title_Main.Theme = MetroFramework.MetroThemeStyle.Dark;
             this.Title_Main.UseSelectable = true;
+            this.Title_Main.Click += new System.EventHandler(this.Title_Main_Click);
             // 
             // Grid_Minutes
             // 
@@ -1316,6 +1317,7 @@ namespace RecordingSelector
             this.Title_Months.Text = "2016";
             this.Title_Months.Theme = MetroFramework.MetroThemeStyle.Dark;
             this.Title_Months.UseSelectable = true;
+            this.Title_Months.Click += new System.EventHandler(this.Title_Months_Click);
             // 
             // Dec
             // 

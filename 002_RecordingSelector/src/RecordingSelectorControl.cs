@@ -216,7 +216,7 @@ namespace RecordingSelector
         private Dictionary<int, System.Windows.Forms.Control> DurationTiles = new Dictionary<int, System.Windows.Forms.Control>();
 
         //File Paths
-        private string DownloadSavePath = Path.GetPathRoot(Environment.SystemDirectory) + @"VE_MEDIA\";
+        private string DownloadSavePath = (Environment.SystemDirectory != "" ? Path.GetPathRoot(Environment.SystemDirectory) : Path.GetTempPath()) + @"VE_MEDIA\";
         #endregion
 
         #region "Control Variables"
@@ -404,7 +404,7 @@ namespace RecordingSelector
                         if (!Directory.Exists(Directory_To_Save + @"\")) Directory.CreateDirectory(Directory_To_Save + @"\");
 
                         //Call MediaDownloadStart And Pass TotalQueue.Count
-                        MediaDownloadStart(Path.Combine(Directory_To_Save, Path.GetFileName(FTP_File_Address)), DownloadingQueue.Count);
+                        MediaDownloadStart(Path.Combine(Directory_To_Save, Path.GetFileName(DownloadingQueue.Peek())), DownloadingQueue.Count);
                     }
                     DownloadingMedia = true;
 

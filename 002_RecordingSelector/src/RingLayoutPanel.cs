@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using Common;
 using MetroFramework.Controls;
 using System.Threading;
 using System.Reflection;
