@@ -83,6 +83,37 @@ namespace MetroFramework.Controls
             set { base.ForeColor = value; }
         }
 
+        private bool _hover;
+
+        protected override void OnMouseEnter(EventArgs e)
+        {
+            _hover = true;
+            Invalidate();
+            base.OnMouseEnter(e);
+        }
+
+        protected override void OnMouseLeave(EventArgs e)
+        {
+            _hover = false;
+            Invalidate();
+            base.OnMouseLeave(e);
+        }
+
+        /// <summary>
+        /// Painted here on top of the background, with the text unclipped, so it still shows in
+        /// rows shorter than the font's line.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (_hover && Enabled)
+            {
+                using (SolidBrush brush = new SolidBrush(FlatAppearance.MouseOverBackColor))
+                    e.Graphics.FillRectangle(brush, ClientRectangle);
+            }
+            ControlPaint.DrawBorder(e.Graphics, ClientRectangle, FlatAppearance.BorderColor, ButtonBorderStyle.Solid);
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : MetroPaint.ForeColor.ButtonDisabled(_theme), MetroPaint.GetTextFormatFlags(TextAlign) | TextFormatFlags.NoClipping | TextFormatFlags.NoPadding);
+        }
+
         private void UpdateLook()
         {
             Font = MetroFonts.Button(_fontSize, _fontWeight);

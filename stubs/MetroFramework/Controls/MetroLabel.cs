@@ -86,6 +86,14 @@ namespace MetroFramework.Controls
             set { base.ForeColor = value; }
         }
 
+        /// <summary>
+        /// The text is drawn unclipped, so it still shows in rows shorter than the font's line.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : MetroPaint.ForeColor.Label(_theme), MetroPaint.GetTextFormatFlags(TextAlign) | TextFormatFlags.NoClipping | TextFormatFlags.NoPadding);
+        }
+
         private void UpdateLook()
         {
             Font = MetroFonts.Label(_fontSize, _fontWeight);

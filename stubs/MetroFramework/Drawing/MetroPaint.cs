@@ -49,6 +49,7 @@ namespace MetroFramework.Drawing
             public static Color Form(MetroThemeStyle theme) { return Pick(theme, 255, 0); }
             public static Color Label(MetroThemeStyle theme) { return Pick(theme, 170, 0); }
             public static Color Button(MetroThemeStyle theme) { return Pick(theme, 204, 0); }
+            public static Color ButtonDisabled(MetroThemeStyle theme) { return Pick(theme, 85, 136); }
             public static Color TextBox(MetroThemeStyle theme) { return Pick(theme, 204, 0); }
 
             public static class ProgressBar
