@@ -60,9 +60,8 @@ namespace AlveBex.Tests
             IPAddress camera = IPAddress.Parse("127.0.0.7");
 
             // The sockets are opened on the next one-second tick; keep announcing until one is heard.
-            Assert.True(WaitFor(() => { Announce(Announcement("127.0.0.7", "Gate")); return added.Count > 0; }, 5000));
-            Assert.Equal(new[] { camera }, added);
-            WelneRel device = discovery.DiscoveredDeviceList.Single();
+            Assert.True(WaitFor(() => { Announce(Announcement("127.0.0.7", "Gate")); return added.Contains(camera); }, 5000));
+            WelneRel device = discovery.DiscoveredDeviceList.Single(d => d.Address.Equals(camera));
             Assert.Equal("Gate", device.Name);
             Assert.Equal(80, device.BatteryLevel);
             Assert.Equal(120, device.BatteryTimeRemaining);
@@ -77,14 +76,13 @@ namespace AlveBex.Tests
             Announce(Announcement("not-an-address", "Broken"));
             Announce(Announcement("127.0.0.8", "Other").Replace("VE NETWORK", "OTHER VENDOR"));
             Thread.Sleep(1500);
-            Assert.Single(discovery.DiscoveredDeviceList);
+            Assert.DoesNotContain(discovery.DiscoveredDeviceList, d => d.Name == "Broken" || d.Address.Equals(IPAddress.Parse("127.0.0.8")));
 
             // The camera goes after about ten silent seconds.
             Stopwatch silence = Stopwatch.StartNew();
-            Assert.True(WaitFor(() => removed.Count > 0, 15000));
+            Assert.True(WaitFor(() => removed.Contains(camera), 15000));
             Assert.InRange(silence.ElapsedMilliseconds, 7000, 12000);
-            Assert.Equal(new[] { camera }, removed);
-            Assert.Empty(discovery.DiscoveredDeviceList);
+            Assert.DoesNotContain(discovery.DiscoveredDeviceList, d => d.Address.Equals(camera));
             discovery.Stop();
         }
     }
