@@ -172,7 +172,7 @@ namespace VE_Camera_Viewer
 
         /// <summary>
         /// Sends work to the UI thread of the form passed to Init. Init must run before any
-        /// Execute, so the constructor calls it before starting the update thread. Execute uses
+        /// Execute, so the constructor calls it before Load starts the update thread. Execute uses
         /// BeginInvoke and returns without waiting.
         /// </summary>
         private class UISync
@@ -258,7 +258,6 @@ namespace VE_Camera_Viewer
             InitializeDeviceDiscovery();
             InitializeController();
             InitializeSounder();
-            InitializeUpdater();
 
             ChangeVideoLayout(Settings.Default.VideoLayout);
 
@@ -1153,6 +1152,8 @@ namespace VE_Camera_Viewer
         private void MainForm_Load(object sender, EventArgs e)
         {
             MaximizeForm();
+            // Started once the window exists, since the update thread hands its dialog to it.
+            InitializeUpdater();
         }
 
         /// <summary>
@@ -1632,7 +1633,8 @@ namespace VE_Camera_Viewer
                 {
                     // A new tile is marked as manual and starts with video off.
                     ActiwelneRelListPanel.Controls.Add(new DeviceTile(Add_Name.Text, IPAddress.Parse(Add_Address.Text), false, false));
-                    Menu_AddCamera_Open = false;
+                    // Closes the panel through its icon, which also re-enables the settings icon.
+                    IconAddDevice_Click(sender, e);
                 }
                 else
                 {

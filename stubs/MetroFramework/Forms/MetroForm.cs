@@ -12,6 +12,7 @@ namespace MetroFramework.Forms
     /// A borderless Form in the theme colours with a Style-coloured stripe along its top edge and,
     /// with DisplayHeader, its Text written as a header. It is moved by dragging the area above
     /// its content (Padding.Top) and, when Resizable, resized by dragging its bottom-right corner.
+    /// With ControlBox, a close box in the top-right corner closes it.
     /// </summary>
     public class MetroForm : Form, IMetroControl
     {
@@ -87,6 +88,12 @@ namespace MetroFramework.Forms
                 e.Graphics.FillRectangle(stripe, 0, 0, ClientSize.Width, StripeHeight);
             }
 
+            if (ControlBox)
+            {
+                TextRenderer.DrawText(e.Graphics, "\u00D7", MetroFonts.Default(18f), CloseBox, ForeColor,
+                                      TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            }
+
             if (_displayHeader)
             {
                 Rectangle header = new Rectangle(20, 20, ClientSize.Width - 40, 40);
@@ -95,9 +102,19 @@ namespace MetroFramework.Forms
             }
         }
 
+        private Rectangle CloseBox
+        {
+            get { return new Rectangle(ClientSize.Width - 30, StripeHeight, 25, 20); }
+        }
+
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
+            if (e.Button == MouseButtons.Left && ControlBox && CloseBox.Contains(e.Location))
+            {
+                Close();
+                return;
+            }
             if (e.Button != MouseButtons.Left || WindowState != FormWindowState.Normal) return;
 
             _resizing = Resizable && e.X >= ClientSize.Width - GripSize && e.Y >= ClientSize.Height - GripSize;
