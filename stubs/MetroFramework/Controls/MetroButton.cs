@@ -105,9 +105,10 @@ namespace MetroFramework.Controls
         /// </summary>
         protected override void OnPaint(PaintEventArgs e)
         {
+            // The hover colour is laid over the background image, so the image still shows.
             if (_hover && Enabled)
             {
-                using (SolidBrush brush = new SolidBrush(FlatAppearance.MouseOverBackColor))
+                using (SolidBrush brush = new SolidBrush(Color.FromArgb(160, FlatAppearance.MouseOverBackColor)))
                     e.Graphics.FillRectangle(brush, ClientRectangle);
             }
             ControlPaint.DrawBorder(e.Graphics, ClientRectangle, FlatAppearance.BorderColor, ButtonBorderStyle.Solid);
