@@ -342,7 +342,7 @@ namespace VideoModule
 
         protected void OnVideoModuleMouseClicked(VideoModuleMouseClickEventArgs e)
         {
-            DelegateExpansion.CrossInvoke(VideoModuleMouseClicked, this, e);
+            VideoPlayer.DelegateExpansion.CrossInvoke(VideoModuleMouseClicked, this, e);
         }
 
         #endregion
