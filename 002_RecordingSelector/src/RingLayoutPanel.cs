@@ -351,14 +351,19 @@ namespace RecordingSelector
 
         protected override void Dispose(bool disposing)
         {
-            MainLabel.Dispose();
-            ValueLabel.Dispose();
-            DownBTN.Dispose();
-            UpBTN.Dispose();
-            PlayBTN.Dispose();
+            // Only from Dispose(): on the finalizer thread the children's fonts may already be
+            // finalized, and removing a child lays the panel out again with them.
+            if (disposing)
+            {
+                MainLabel.Dispose();
+                ValueLabel.Dispose();
+                DownBTN.Dispose();
+                UpBTN.Dispose();
+                PlayBTN.Dispose();
 
-            foreach (Control child in Controls)
-                child.Dispose();
+                foreach (Control child in Controls)
+                    child.Dispose();
+            }
             try { base.Dispose(disposing); } catch { }
         }
 

@@ -17,6 +17,11 @@ using VideoModule;
 using VideoPlayer;
 using Xunit;
 
+// Under Mono a WinForms timer started on a thread that has no window yet joins the thread that next
+// activates a window. The test classes show windows, so they run one after another, or one class
+// takes the other's timers (MainForm's SystemTimer then never ticks on the thread that pumps it).
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace VECameraViewer.Tests
 {
     /// <summary>
