@@ -172,6 +172,10 @@ namespace RecordingSelector
                     }
                 }
             }
+            // The rings take the control's colour. Transparent, Mono paints each one into its
+            // transparent labels and buttons before the ring itself, and those paints use up the
+            // invalidation that the bands are drawn on.
+            MinuteSelection.BackColor = DurationSelector.BackColor = BackColor;
             MinuteSelection.SelectedDateTime = HourStart;
             DurationSelector.SelectedDateTime = SelectedStartDateTime;
             MinuteSelection.UpdateDisplay();
