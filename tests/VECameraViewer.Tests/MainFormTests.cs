@@ -295,7 +295,7 @@ namespace VECameraViewer.Tests
             Settings["VideoLayout"] = 3;
             OpenForm(new TileDetails("Porch", "127.0.6.10", false, true));
 
-            Assert.True(WaitFor(() => Form.SounderFlag, 15000), "status requests " + camera.StatusRequests + ", tile alarm " + Tile("127.0.6.10").MotionAlarm +
+            Assert.True(WaitFor(() => Form.SounderFlag, 8000), "status requests " + camera.StatusRequests + ", tile alarm " + Tile("127.0.6.10").MotionAlarm +
                 ", player alarm " + PlayerOf("127.0.6.10")?.AlarmActive + ", player shown " + PlayerOf("127.0.6.10")?.Visible + "\n" + Text());
             camera.Status = "000010099990";
             Assert.True(WaitFor(() => !Form.SounderFlag, 8000), Text());
