@@ -4,6 +4,7 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using System.Collections.Generic;
+using System.Collections.Concurrent;
 using System.Timers;
 
 namespace CameraControl
@@ -19,7 +20,7 @@ namespace CameraControl
 
         public IPAddress Address { get; set; } = new IPAddress(0);
 
-        public Queue<byte[]> TransmitQueue { get; set; } = new Queue<byte[]>();
+        public ConcurrentQueue<byte[]> TransmitQueue { get; set; } = new ConcurrentQueue<byte[]>();
         public Queue<byte> ReceiveBuffer { get; private set; } = new Queue<byte>();
 
         public bool Connected { get; private set; } = false;
@@ -85,24 +86,24 @@ namespace CameraControl
         /// </summary>
         private void PTZ_Timer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
-            // Last_* values are updated only after the command is queued, so each change produces
-            // exactly one command on the next tick.
+            // Last_* values are recorded before the command is built, so a change made while it is
+            // built goes out in it or, at the latest, on the next tick.
             if (_PTZ_UP!=Last_PTZ_UP || _PTZ_DOWN!=Last_PTZ_DOWN || _PTZ_LEFT!=Last_PTZ_LEFT || _PTZ_RIGHT!=Last_PTZ_RIGHT || _PTZ_PAN_SPEED!=Last_PTZ_PAN_SPEED || _PTZ_TILT_SPEED!=Last_PTZ_TILT_SPEED)
             {
-                ProcessPTZ(true, false);
                 Last_PTZ_UP = _PTZ_UP;
                 Last_PTZ_DOWN = _PTZ_DOWN;
                 Last_PTZ_LEFT = _PTZ_LEFT;
                 Last_PTZ_RIGHT = _PTZ_RIGHT;
                 Last_PTZ_PAN_SPEED = _PTZ_PAN_SPEED;
                 Last_PTZ_TILT_SPEED = _PTZ_TILT_SPEED;
+                ProcessPTZ(true, false);
             }
             if (_PTZ_TELE != Last_PTZ_TELE || _PTZ_WIDE != Last_PTZ_WIDE || _PTZ_ZOOM_SPEED != Last_PTZ_ZOOM_SPEED)
             {
-                ProcessPTZ(false, true);
                 Last_PTZ_TELE = _PTZ_TELE;
                 Last_PTZ_WIDE = _PTZ_WIDE;
                 Last_PTZ_ZOOM_SPEED = _PTZ_ZOOM_SPEED;
+                ProcessPTZ(false, true);
             }
         }
 
@@ -135,7 +136,7 @@ namespace CameraControl
                                 }
                                 if (Client != null)
                                 {
-                                    if (Client.Connected) Client.Close();
+                                    Client.Close();
                                     Client = null;
                                 }
                                 Client = new TcpClient();
@@ -162,13 +163,14 @@ namespace CameraControl
                 // Sending takes priority over reading: while commands are queued, incoming bytes
                 // wait until the queue is empty, unless KeepAliveUntilResponse holds further sends
                 // until a reply arrives.
-                while (Connected && Address.Equals(CurrentAddress) && Port==CurrentPort && Active)
+                while (Connected && CurrentAddress.Equals(Address) && Port==CurrentPort && Active)
                 {
                     try
                     {
                         if (TransmitQueue.Count > 0 && (!KeepAliveUntilResponse || !AwaitingResponse))
                         {
-                            byte[] data = TransmitQueue.Dequeue();
+                            byte[] data;
+                            TransmitQueue.TryDequeue(out data);
                             EthernetStream.Write(data, 0, data.Length);
                             TimeoutCounter = 0;
                             AwaitingResponse = true;
@@ -242,7 +244,7 @@ namespace CameraControl
                         }
                         if (Client != null)
                         {
-                            if (Client.Connected) Client.Close();
+                            Client.Close();
                             Client = null;
                         }
                     }

@@ -12,13 +12,12 @@ namespace CameraControl
         /// </summary>
         public static object CrossInvoke(this Delegate delgt, object sender, EventArgs e)
         {
-            // Only the target of this delegate is checked, so of several subscribers only the last
-            // one counts.
+            // Only the target of the last subscriber is checked; either way every subscriber runs.
             Control Target = delgt.Target as Control;
 
             if ((Target != null) && (Target.InvokeRequired == true))
                 return Target.Invoke(delgt, new object[] { sender, e });
-            return delgt.Method.Invoke(delgt.Target, new object[] { sender, e });
+            return delgt.DynamicInvoke(sender, e);
         }
 
     }

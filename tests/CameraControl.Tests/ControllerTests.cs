@@ -88,6 +88,15 @@ namespace CameraControl.Tests
                     while (reported < 3 && wait.ElapsedMilliseconds < 5000) Thread.Sleep(20);
                     Assert.Equal(3, reported);
                     Assert.Equal(new byte[] { 0x90, 0x41, 0xFF }, controller.ReceiveBuffer.ToArray());
+
+                    // Every subscriber hears of the bytes, not only the last one.
+                    int alsoReported = 0;
+                    controller.DataReceived += (s, e) => alsoReported = e.BytesReceived;
+                    link.GetStream().Write(new byte[] { 0x90, 0x51, 0xFF }, 0, 3);
+                    wait.Restart();
+                    while ((reported < 6 || alsoReported < 6) && wait.ElapsedMilliseconds < 5000) Thread.Sleep(20);
+                    Assert.Equal(6, reported);
+                    Assert.Equal(6, alsoReported);
                 }
             }
             finally
@@ -120,6 +129,58 @@ namespace CameraControl.Tests
             {
                 first.Stop();
                 second.Stop();
+            }
+        }
+
+        [Fact]
+        public void ClearingTheAddressKeepsTheLinkThreadForTheNextAddress()
+        {
+            TcpListener first = new TcpListener(IPAddress.Loopback, 0);
+            TcpListener second = new TcpListener(IPAddress.Parse("127.0.0.2"), 0);
+            first.Start();
+            second.Start();
+            try
+            {
+                Controller controller = ControllerFor(first);
+                using (TcpClient firstLink = first.AcceptTcpClient())
+                {
+                    controller.Address = null;
+                    Thread.Sleep(300);
+                    controller.Address = IPAddress.Parse("127.0.0.2");
+                    controller.Port = ((IPEndPoint)second.LocalEndpoint).Port;
+                    using (TcpClient secondLink = second.AcceptTcpClient())
+                    {
+                        controller.PTZ_DOWN = true;
+                        Assert.Equal(new byte[] { 0x81, 0x01, 0x06, 0x01, 0x0C, 0x0A, 0x03, 0x02, 0xFF }, ReadCommand(secondLink.GetStream(), 9));
+                    }
+                }
+            }
+            finally
+            {
+                first.Stop();
+                second.Stop();
+            }
+        }
+
+        [Fact]
+        public void CommandsQueuedFromAnotherThreadAreAllSent()
+        {
+            TcpListener camera = new TcpListener(IPAddress.Loopback, 0);
+            camera.Start();
+            try
+            {
+                Controller controller = ControllerFor(camera);
+                using (TcpClient link = camera.AcceptTcpClient())
+                {
+                    const int count = 100000;
+                    for (int i = 0; i < count; i++) controller.TransmitQueue.Enqueue(new byte[] { 0x02, (byte)i, 0x03 });
+                    byte[] sent = ReadCommand(link.GetStream(), count * 3);
+                    for (int i = 0; i < count; i++) Assert.Equal((byte)i, sent[i * 3 + 1]);
+                }
+            }
+            finally
+            {
+                camera.Stop();
             }
         }
 
