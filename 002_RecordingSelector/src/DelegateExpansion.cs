@@ -20,7 +20,7 @@ namespace RecordingSelector
             {
                 // Runs on the caller's thread; handler exceptions arrive wrapped in
                 // TargetInvocationException.
-                return delgt.Method.Invoke(delgt.Target, new object[] { sender, e });
+                return delgt.DynamicInvoke(sender, e);
             }
         }
     }

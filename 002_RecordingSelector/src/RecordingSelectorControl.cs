@@ -40,6 +40,8 @@ namespace RecordingSelector
         private Stream GlobalFtpStream;
         private FileStream GlobalFtpFileStream;
         private StreamReader GlobalFtpStreamReader;
+        // Held while the fields above are in use, by the download thread and by the card scan.
+        private readonly object FtpLock = new object();
         #endregion
 
         #region "UI Components"
@@ -410,58 +412,63 @@ namespace RecordingSelector
 
 
                     FTP_File_Address = DownloadingQueue.Peek();
-                    try
+                    // The card scan uses the same FTP fields, so each file is fetched under FtpLock.
+                    lock (FtpLock)
                     {
-                        //Process And Download Single File
-                        GlobalFtpRequest = (FtpWebRequest)FtpWebRequest.Create(FTP_File_Address);
-                        SetFTP_Download(ref GlobalFtpRequest);
-
-                        //Get Stream Ready
-                        GlobalFtpStream = GlobalFtpRequest.GetResponse().GetResponseStream();
-
-                        //Create FileStream
-                        GlobalFtpFileStream = new FileStream(Path.Combine(Directory_To_Save, Path.GetFileName(FTP_File_Address)), FileMode.Create);
-                        while (true)
+                        try
                         {
-                            ReadCount = GlobalFtpStream.Read(Buffer, 0, Buffer.Length);
-                            if (ReadCount == 0)
+                            //Process And Download Single File
+                            GlobalFtpRequest = (FtpWebRequest)FtpWebRequest.Create(FTP_File_Address);
+                            SetFTP_Download(ref GlobalFtpRequest);
+
+                            //Get Stream Ready
+                            GlobalFtpStream = GlobalFtpRequest.GetResponse().GetResponseStream();
+
+                            //Create FileStream
+                            GlobalFtpFileStream = new FileStream(Path.Combine(Directory_To_Save, Path.GetFileName(FTP_File_Address)), FileMode.Create);
+                            while (true)
                             {
-                                break;
+                                ReadCount = GlobalFtpStream.Read(Buffer, 0, Buffer.Length);
+                                if (ReadCount == 0)
+                                {
+                                    break;
+                                }
+                                GlobalFtpFileStream.Write(Buffer, 0, ReadCount);
+                                // ProgressCounter accumulates across all files of the batch, so the
+                                // label shows total bytes for the batch, not for the current file.
+                                ProgressCounter += ReadCount;
+                                UISync.Execute(() => CounterLabel_Update(ProgressCounter.ToString() + " Bytes"));
                             }
-                            GlobalFtpFileStream.Write(Buffer, 0, ReadCount);
-                            // ProgressCounter accumulates across all files of the batch, so the
-                            // label shows total bytes for the batch, not for the current file.
-                            ProgressCounter += ReadCount;
-                            UISync.Execute(() => CounterLabel_Update(ProgressCounter.ToString() + " Bytes"));
+
+                            //Close The Completed File
+                            GlobalFtpFileStream.Close();
+                            GlobalFtpStream.Close();
+
+                            //Dequeue Successfull Download
+                            DownloadingQueue.Dequeue();
+                            UISync.Execute(() => ProgressSpinner_Increment());
+
+                            //Call MediaDownloadCompleteCallback With Count File And Queue Count For Total Complete
+                            MediaDownloadComplete(Path.Combine(Directory_To_Save, Path.GetFileName(FTP_File_Address)), DownloadingQueue.Count);
                         }
-
-                        //Close The Completed File
-                        GlobalFtpFileStream.Close();
-                        GlobalFtpStream.Close();
-
-                        //Dequeue Successfull Download
-                        DownloadingQueue.Dequeue();
-                        UISync.Execute(() => ProgressSpinner_Increment());
-
-                        //Call MediaDownloadCompleteCallback With Count File And Queue Count For Total Complete
-                        MediaDownloadComplete(Path.Combine(Directory_To_Save, Path.GetFileName(FTP_File_Address)), DownloadingQueue.Count);
-                    }
-                    catch //Connection Error
-                    {
-                        if (GlobalFtpFileStream != null) GlobalFtpFileStream.Close();
-                        FailCounter++;
-                        // FailCounter counts every failed attempt in the batch, not per file, and
-                        // a success does not reset it. The 11th failure abandons all remaining
-                        // files. Because the queue is cleared and DownloadingMedia set false here,
-                        // the next pass skips the close-connection branch, so the error page stays
-                        // up.
-                        if (FailCounter > 10)
+                        catch //Connection Error
                         {
-                            DownloadingQueue.Clear();
-                            MediaDownloadFail(Path.Combine(Directory_To_Save, Path.GetFileName(FTP_File_Address)), DownloadingQueue.Count);
-                            UISync.Execute(() => ChangePage(PAGE_ERROR));
-                            UISync.Execute(() => CounterLabel_Update("Download Failed"));
-                            DownloadingMedia = false;
+                            if (GlobalFtpFileStream != null) GlobalFtpFileStream.Close();
+                            if (GlobalFtpStream != null) GlobalFtpStream.Close();
+                            FailCounter++;
+                            // FailCounter counts every failed attempt in the batch, not per file, and
+                            // a success does not reset it. The 11th failure abandons all remaining
+                            // files. Because the queue is cleared and DownloadingMedia set false here,
+                            // the next pass skips the close-connection branch, so the error page stays
+                            // up.
+                            if (FailCounter > 10)
+                            {
+                                DownloadingQueue.Clear();
+                                MediaDownloadFail(Path.Combine(Directory_To_Save, Path.GetFileName(FTP_File_Address)), DownloadingQueue.Count);
+                                UISync.Execute(() => ChangePage(PAGE_ERROR));
+                                UISync.Execute(() => CounterLabel_Update("Download Failed"));
+                                DownloadingMedia = false;
+                            }
                         }
                     }
                 }
@@ -471,7 +478,7 @@ namespace RecordingSelector
                     {
                         // Runs once when the queue empties after a batch that did not fail. It
                         // closes the kept-alive FTP connection and returns to the blank page.
-                        SetFTP_CloseConnection(ref GlobalFtpRequest);
+                        lock (FtpLock) SetFTP_CloseConnection(ref GlobalFtpRequest);
                         //Change Back To No Page
                         UISync.Execute(() => ChangePage(PAGE_NONE));
                     }
@@ -518,54 +525,57 @@ namespace RecordingSelector
             //Start Standard Thread To Avoid Main UI Thread Blockage
             await Task.Run(() =>
             {
-                try
+                lock (FtpLock)
                 {
-                    //Config FTP Request To List Directory Details
-                    GlobalFtpRequest = (FtpWebRequest)FtpWebRequest.Create("ftp://" + this.Address.ToString() + "/%2fSD/");
-                    SetFTP_List(ref GlobalFtpRequest);
-
-                    //Get Stream Ready
-                    GlobalFtpStream = GlobalFtpRequest.GetResponse().GetResponseStream();
-                    // Set only after GetResponse succeeds. A refused connection or failed login
-                    // leaves both flags false, and the label reads "No FTP Server".
-                    Status_ServerOK = true; //Connection Made
-
-                    //Generate StreamReader
-                    GlobalFtpStreamReader = new StreamReader(GlobalFtpStream);
-                    Status_SDCardOK = true; //SD Card Present
-                    string ReadResult = "";
-
-                    //Get All Directories
-                    while ((ReadResult = GlobalFtpStreamReader.ReadLine()) != null)
+                    try
                     {
-                        try
-                        {
-                            // Load Retrieved Directory Information Line By Line Into Regex Match
-                            Match FtpDirectoryDetails = Regex.Match(ReadResult, FtpDirectoryDetailsRegex);
-                            if (FtpDirectoryDetails.Success)
-                            {
-                                // Only "d" entries are followed. Files and "l" links at the card
-                                // root are ignored, so recordings are only found one level down in
-                                // a subdirectory.
-                                if (FtpDirectoryDetails.Groups["dir"].ToString() == "d") //Determine if result is directory
-                                {
-                                    //Obtain File Name For The Directory Path
-                                    var DirectoryName = FtpDirectoryDetails.Groups["filename"].ToString();
+                        //Config FTP Request To List Directory Details
+                        GlobalFtpRequest = (FtpWebRequest)FtpWebRequest.Create("ftp://" + this.Address.ToString() + "/%2fSD/");
+                        SetFTP_List(ref GlobalFtpRequest);
 
-                                    //Push The ftp Path And Directory To The ftpDirectories List.
-                                    FtpDirectories.Add("ftp://" + this.Address.ToString() + "/%2fSD/" + DirectoryName + "/");
+                        //Get Stream Ready
+                        GlobalFtpStream = GlobalFtpRequest.GetResponse().GetResponseStream();
+                        // Set only after GetResponse succeeds. A refused connection or failed login
+                        // leaves both flags false, and the label reads "No FTP Server".
+                        Status_ServerOK = true; //Connection Made
+
+                        //Generate StreamReader
+                        GlobalFtpStreamReader = new StreamReader(GlobalFtpStream);
+                        Status_SDCardOK = true; //SD Card Present
+                        string ReadResult = "";
+
+                        //Get All Directories
+                        while ((ReadResult = GlobalFtpStreamReader.ReadLine()) != null)
+                        {
+                            try
+                            {
+                                // Load Retrieved Directory Information Line By Line Into Regex Match
+                                Match FtpDirectoryDetails = Regex.Match(ReadResult, FtpDirectoryDetailsRegex);
+                                if (FtpDirectoryDetails.Success)
+                                {
+                                    // Only "d" entries are followed. Files and "l" links at the card
+                                    // root are ignored, so recordings are only found one level down in
+                                    // a subdirectory.
+                                    if (FtpDirectoryDetails.Groups["dir"].ToString() == "d") //Determine if result is directory
+                                    {
+                                        //Obtain File Name For The Directory Path
+                                        var DirectoryName = FtpDirectoryDetails.Groups["filename"].ToString();
+
+                                        //Push The ftp Path And Directory To The ftpDirectories List.
+                                        FtpDirectories.Add("ftp://" + this.Address.ToString() + "/%2fSD/" + DirectoryName + "/");
+                                    }
                                 }
                             }
-                        }
-                        catch
-                        {
-                            //Something Went Wrong, Likely A Directory That Isn't In A Regonizable Style
+                            catch
+                            {
+                                //Something Went Wrong, Likely A Directory That Isn't In A Regonizable Style
+                            }
                         }
                     }
-                }
-                catch
-                {
-                    //Unable To Understand FTP Server Response
+                    catch
+                    {
+                        //Unable To Understand FTP Server Response
+                    }
                 }
                 Console.WriteLine("FTP Directory Scan Complete (" + stopwatch.ElapsedMilliseconds.ToString() + "mS)");
                 stopwatch.Restart();
@@ -582,6 +592,7 @@ namespace RecordingSelector
 
                     // Held for the whole file scan, so other code locking on AvailableRecordings
                     // cannot see it half filled.
+                    lock (FtpLock)
                     lock (AvailableRecordings)
                     {
                         //For Each Unchecked Directory Create Request Again To Get File Listings On Camera
@@ -685,7 +696,7 @@ namespace RecordingSelector
                 try
                 {
                     //Close Connection
-                    SetFTP_CloseConnection(ref GlobalFtpRequest);
+                    lock (FtpLock) SetFTP_CloseConnection(ref GlobalFtpRequest);
                 }
                 catch
                 {

@@ -97,7 +97,7 @@ namespace RecordingSelector
 
                 using (SolidBrush BGgraybrush = new SolidBrush(BackColour))
                 {
-                    RingGraphic.FillEllipse(BGgraybrush, new Rectangle(new Point(0, 10), new Size(160, 160)));
+                    RingGraphic.FillEllipse(BGgraybrush, new Rectangle(new Point(10, 0), new Size(160, 160)));
                 }
 
                 while (value < NumberOfValues)
@@ -126,6 +126,7 @@ namespace RecordingSelector
                     value++;
                 }
             }
+            BGregion.Dispose(); BGgp.Dispose(); FGgp.Dispose();
         }
 
         private void DrawSelector(Graphics RingGraphic, bool ModifyOnly)
@@ -206,7 +207,9 @@ namespace RecordingSelector
 
                     ValueStart++;
                 }
+                this.ResumeLayout(false);
             }
+            BGregion.Dispose(); BGgp.Dispose(); FGgp.Dispose();
             // With SelectedDateTime at 10:00 and SelectedValue 5: span shows "10:00 - 10:05",
             // single shows "10:05".
             if (SingleTime)
