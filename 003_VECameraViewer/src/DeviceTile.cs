@@ -396,8 +396,8 @@ namespace VE_Camera_Viewer
             // With the 1000 ms poll, a device goes unavailable on the 7th tick without a valid
             // status: 6 decrements, then the else branch.
             ResponseTimeout = 6;
-            // Backing fields are written directly, so UpdateAvailability and UpdateBattery are not
-            // run from this path.
+            // The backing field is written directly, so UpdateAvailability is not run from this
+            // path.
             _Available = true;
 
             if (Data[0] == '1')
@@ -422,6 +422,7 @@ namespace VE_Camera_Viewer
 
             _BatteryPercent = BatteryPercentIn;
             _BatteryTime = BatteryTimeIn;
+            UpdateBattery();
 
             if (Data[11] == '1')
                 Recording = true;
@@ -945,7 +946,7 @@ namespace VE_Camera_Viewer
                 return ((Control)delgt.Target).Invoke(delgt, new[] { sender, e });
             }
             else
-                return delgt.Method.Invoke(delgt.Target, new[] { sender, e });
+                return delgt.DynamicInvoke(sender, e);
         }
     }
 }

@@ -349,15 +349,15 @@ namespace VE_Camera_Viewer
             {
                 if (CheckInternetConnection())
                 {
-                    string ServerVer = Application.ProductVersion.ToString().Replace(".", "");
-                    int ServerVersion = 0;
-                    int CurrentVersion = 0;
+                    string ServerVer = Application.ProductVersion.ToString();
+                    Version ServerVersion = new Version();
+                    Version CurrentVersion = new Version();
                     // ServerVersion holds the local product version and CurrentVersion holds the
                     // one read from the server.
                     try
                     {
                         //local version
-                        ServerVersion = Convert.ToInt16(ServerVer);
+                        ServerVersion = new Version(ServerVer);
 
                         RegexOptions options = RegexOptions.IgnoreCase | RegexOptions.Singleline;
                         // The server page must carry the version between body tags. Singleline
@@ -372,21 +372,20 @@ namespace VE_Camera_Viewer
                             // Must come after the download, which stores the whole page in this
                             // same field. This keeps only the dotted version for the dialog.
                             LatestVersionAvailable = Currentver;
-                            Currentver = Currentver.Replace(".", "");
-                            CurrentVersion = Convert.ToInt16(Currentver);
+                            CurrentVersion = new Version(Currentver);
                         }
                         else
                         {
-                            ServerVersion = 0;
-                            CurrentVersion = 0;
+                            ServerVersion = new Version();
+                            CurrentVersion = new Version();
                         }
                     }
                     catch
                     {
                         // Both values are set to zero so the test below is false and no dialog
                         // opens.
-                        ServerVersion = 0;
-                        CurrentVersion = 0;
+                        ServerVersion = new Version();
+                        CurrentVersion = new Version();
                     }
 
                     if (ServerVersion < CurrentVersion)
@@ -478,6 +477,7 @@ namespace VE_Camera_Viewer
             {
                 System.IO.StreamReader sr = new System.IO.StreamReader(objResponse.GetResponseStream());
                 strResult = sr.ReadToEnd();
+                sr.Close();
                 LatestVersionAvailable = strResult;
             }
             catch
@@ -1441,6 +1441,8 @@ namespace VE_Camera_Viewer
 
         private void ActiwelneRelListPanel_DragEnter(object sender, DragEventArgs e)
         {
+            // Each drag starts over no tile, so the first tile it enters is reordered.
+            CurrentlyOver = null;
             e.Effect = DragDropEffects.All;
         }
 
@@ -1548,9 +1550,10 @@ namespace VE_Camera_Viewer
             {
                 if (AddDevicePanel.Height < (this.Height - AddDevicePanel.Location.Y))
                 {
-                    // With a form 760 high and a panel at Y 396 and 200 wide, the panel grows by
-                    // ceil((364 - 200) / 2) = 82 px per tick until it reaches 364.
-                    AddDevicePanel.Height += (int)Math.Ceiling((((this.Height - AddDevicePanel.Location.Y) - (double)AddDevicePanel.Width) / 2));
+                    // Grows by half the remaining gap each tick, rounding the step up, so it
+                    // stops at exactly the free height. For example, with a form 760 high and a
+                    // panel at Y 396: 0, 182, 273, 319, 342, 353, 359, 362, 363, 364.
+                    AddDevicePanel.Height += (int)Math.Ceiling((((this.Height - AddDevicePanel.Location.Y) - (double)AddDevicePanel.Height) / 2));
 
                     Add_Address.Invalidate();
                     Add_Port.Invalidate();
@@ -1572,7 +1575,7 @@ namespace VE_Camera_Viewer
             {
                 if (SettingsMenu.Height < (this.Height - SettingsMenu.Location.Y))
                 {
-                    SettingsMenu.Height += (int)Math.Ceiling((((this.Height - SettingsMenu.Location.Y) - (double)SettingsMenu.Width) / 2));
+                    SettingsMenu.Height += (int)Math.Ceiling((((this.Height - SettingsMenu.Location.Y) - (double)SettingsMenu.Height) / 2));
                 }
             }
             else

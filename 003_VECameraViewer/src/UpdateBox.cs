@@ -74,11 +74,13 @@ namespace VE_Camera_Viewer
 
         private void BTN_No_Click(object sender, EventArgs e)
         {
+            Client.CancelAsync();
             Close();
         }
 
         private void BTN_Yes_Click(object sender, EventArgs e)
         {
+            if (Client.IsBusy) return;
             this.Text = "Downloading...";
             Invalidate();
             Update();
@@ -89,7 +91,7 @@ namespace VE_Camera_Viewer
 
         private void Client_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
         {
-            SetupFileSize = Convert.ToDouble(Client.ResponseHeaders["Content-Length"]);
+            if (Client.ResponseHeaders["Content-Length"] != null) SetupFileSize = Convert.ToDouble(Client.ResponseHeaders["Content-Length"]);
             if(File.Exists(TempPath + SetupFile))
             {
                 FileInfo File = new FileInfo(TempPath + SetupFile);
@@ -108,6 +110,13 @@ namespace VE_Camera_Viewer
 
         private void Client_DownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                this.Text = "Download Failed!";
+                Invalidate();
+                Update();
+                return;
+            }
             DownloadBar.Value = 100;
             this.Text = "Download Complete!";
             Invalidate();

@@ -109,6 +109,12 @@ namespace VECameraViewer.Tests
             Assert.Equal(50, tile.BatteryPercent);
             Assert.Equal(45, tile.BatteryTime);
             Assert.True(tile.Recording);
+            // A click on the tile reaches every subscriber.
+            int clicked = 0, alsoClicked = 0;
+            tile.TileClicked += (s, e) => clicked++;
+            tile.TileClicked += (s, e) => alsoClicked++;
+            Raise(tile, "OnClick", EventArgs.Empty);
+            Assert.Equal(new[] { 1, 1 }, new[] { clicked, alsoClicked });
 
             Raise(Get<Control>(Form, "IconAddDevice"), "OnClick", EventArgs.Empty);
             FillAddPanel("127.0.6.1", "9991", "Porch again");
@@ -301,8 +307,11 @@ namespace VECameraViewer.Tests
             Assert.True(WaitFor(() => !Form.SounderFlag, 8000), Text());
         }
 
-        [Fact]
-        public void NewerVersionOpensTheUpdateDialogAndDownloadsTheSetup()
+        [Theory]
+        [InlineData("1.0.0.1", true)]
+        // Versions compare part by part, and a setup the server refuses is not taken as downloaded.
+        [InlineData("1.0.0.100", false)]
+        public void NewerVersionOpensTheUpdateDialogAndDownloadsTheSetup(string available, bool served)
         {
             string setup = Path.Combine(Path.GetTempPath(), "SYLAFEN Camera Viewer Setup.exe");
             File.Delete(setup);
@@ -318,7 +327,8 @@ namespace VECameraViewer.Tests
                     while (true)
                     {
                         HttpListenerContext request = server.GetContext();
-                        byte[] body = Encoding.ASCII.GetBytes(request.Request.Url.AbsolutePath == "/version" ? "<html><body>1.0.0.1</body></html>" : "setup file");
+                        byte[] body = Encoding.ASCII.GetBytes(request.Request.Url.AbsolutePath == "/version" ? "<html><body>" + available + "</body></html>" : "setup file");
+                        if (!served && request.Request.Url.AbsolutePath != "/version") request.Response.StatusCode = 404;
                         request.Response.ContentLength64 = body.Length;
                         request.Response.OutputStream.Write(body, 0, body.Length);
                         request.Response.Close();
@@ -328,7 +338,7 @@ namespace VECameraViewer.Tests
             }) { IsBackground = true }.Start();
 
             string current = null, latest = null;
-            bool downloaded = false;
+            bool finished = false, downloaded = false, installable = false;
             OnUpdateDialog = dialog =>
             {
                 if (dialog != Get<Form>(Form, "Update"))
@@ -339,9 +349,11 @@ namespace VECameraViewer.Tests
                     latest = Get<Control>(dialog, "NewVer").Text;
                     Raise(Get<Control>(dialog, "BTN_Yes"), "OnClick", EventArgs.Empty);
                 }
-                else if ((bool)dialog.GetType().GetMethod("CheckDownload").Invoke(dialog, null))
+                else if (dialog.Text.StartsWith("Download "))
                 {
-                    downloaded = true;
+                    downloaded = (bool)dialog.GetType().GetMethod("CheckDownload").Invoke(dialog, null);
+                    installable = Get<Control>(dialog, "BTN_Install").Enabled;
+                    finished = true;
                     dialog.Close();
                 }
             };
@@ -350,10 +362,12 @@ namespace VECameraViewer.Tests
             Form.DownloadAddress = "http://127.0.0.1:" + port + "/setup";
             ShowForm();
 
-            Assert.True(WaitFor(() => downloaded, 20000), Text());
+            Assert.True(WaitFor(() => finished, 20000), Text());
             Assert.Equal(Application.ProductVersion, current);
-            Assert.Equal("1.0.0.1", latest);
-            Assert.Equal("setup file", File.ReadAllText(setup));
+            Assert.Equal(available, latest);
+            Assert.Equal(served, downloaded);
+            Assert.Equal(served, installable);
+            if (served) Assert.Equal("setup file", File.ReadAllText(setup));
         }
 
         [Fact]
