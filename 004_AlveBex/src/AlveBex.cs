@@ -57,9 +57,9 @@ namespace AlveBex
         {
             try
             {
-                // A missing Start gives IndexOf -1, so the search starts at Start.Length - 1
-                // instead of failing; a missing Stop gives a negative length and lands in the
-                // catch.
+                // A missing Start throws and a missing Stop gives a negative length; both land in
+                // the catch.
+                if (Source.IndexOf(Start) < 0) throw new ArgumentException(Start);
                 int StartIndex = Source.IndexOf(Start) + Start.Length;
                 int Length = Source.IndexOf(Stop, StartIndex) - StartIndex;
                 return Source.Substring(StartIndex, Length);
@@ -133,19 +133,22 @@ namespace AlveBex
 
         private void UdpReceiveTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
-            if (Active)
+            // Locked so that Stop cannot close the sockets while they are being listed.
+            lock (UdpClients)
             {
-                // Runs once a second so adapters that come up later get a socket; existing
-                // adapters are skipped inside ReceiveAsync.
-                ReceiveAsync(1900, "239.255.255.250", GetIpsForNetworkAdapters());
-                UpdateUdpClientList();
+                if (Active)
+                {
+                    // Runs once a second so adapters that come up later get a socket; existing
+                    // adapters are skipped inside ReceiveAsync.
+                    ReceiveAsync(1900, "239.255.255.250", GetIpsForNetworkAdapters());
+                    UpdateUdpClientList();
+                }
             }
         }
 
         private void UpdateUdpClientList()
         {
-            // Removing at i without stepping back skips the next client when two disappear in one
-            // pass.
+            // Steps back after each removal, so the client that moves into place i is checked too.
             for (int i = 0; i < UdpClients.Count; i++)
             {
                 IPEndPoint x = (IPEndPoint)UdpClients[i].Client.LocalEndPoint;
@@ -163,6 +166,7 @@ namespace AlveBex
                     // ends that client's receive loop.
                     UdpClients[i].Close();
                     UdpClients.RemoveAt(i);
+                    i--;
                     Console.WriteLine("UdpClient Removed (" + x.Address.ToString() + ")");
                 }
             }
@@ -170,25 +174,29 @@ namespace AlveBex
 
         private void TimeoutTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
-            // Walks backwards so RemoveAt does not shift entries not yet visited.
-            for (int i = DiscoveredDeviceList.Count - 1; i >= 0; i--)
+            // Walks backwards so RemoveAt does not shift entries not yet visited. The list is
+            // locked against packets processed on the queue timer's thread.
+            lock (DiscoveredDeviceList)
             {
-                DiscoveredDeviceList[i].TimeoutCounter--;
-                // Reaches zero ten seconds after the last packet from this camera; subscribers
-                // hear of the removal before the entry leaves the list.
-                if (DiscoveredDeviceList[i].TimeoutCounter == 0)
+                for (int i = DiscoveredDeviceList.Count - 1; i >= 0; i--)
                 {
-                    string Address = DiscoveredDeviceList[i].Address.ToString();
-                    RemowelneRel(DiscoveredDeviceList[i].Address);
-                    DiscoveredDeviceList.RemoveAt(i);
-                    SortDeviceList();
-
-                    if (Debug)
+                    DiscoveredDeviceList[i].TimeoutCounter--;
+                    // Reaches zero ten seconds after the last packet from this camera; subscribers
+                    // hear of the removal before the entry leaves the list.
+                    if (DiscoveredDeviceList[i].TimeoutCounter == 0)
                     {
-                        Console.ForegroundColor = ConsoleColor.Red;
-                        Console.WriteLine(DateTime.Now.ToString("HH:mm:ss dd-MM-yyyy ") + "Device Lost (" + Address + ")");
-                        Console.ResetColor();
-                    }                    
+                        string Address = DiscoveredDeviceList[i].Address.ToString();
+                        RemowelneRel(DiscoveredDeviceList[i].Address);
+                        DiscoveredDeviceList.RemoveAt(i);
+                        SortDeviceList();
+
+                        if (Debug)
+                        {
+                            Console.ForegroundColor = ConsoleColor.Red;
+                            Console.WriteLine(DateTime.Now.ToString("HH:mm:ss dd-MM-yyyy ") + "Device Lost (" + Address + ")");
+                            Console.ResetColor();
+                        }
+                    }
                 }
             }
         }
@@ -199,11 +207,14 @@ namespace AlveBex
             // behind and is logged.
             if (PacketQueue.Count > 4)
                 Console.WriteLine("Packet Queue Count: " + PacketQueue.Count.ToString());
-            // The queue is filled from receive callbacks on pool threads with no lock, so enqueue
-            // and dequeue can race.
+            // The queue is filled from receive callbacks on pool threads and timer runs can
+            // overlap, so each packet is taken under the queue's lock and processed under the
+            // device list's.
             while (PacketQueue.Count > 0)
             {
-                ProcessPacket(PacketQueue.Dequeue());
+                string Packet = null;
+                lock (PacketQueue) if (PacketQueue.Count > 0) Packet = PacketQueue.Dequeue();
+                lock (DiscoveredDeviceList) ProcessPacket(Packet);
             }
         }
 
@@ -246,9 +257,12 @@ namespace AlveBex
                     IPEndPoint localEp = new IPEndPoint(localAddress, port);
                     try
                     {
-                        // A failed bind skips this adapter; the next timer tick tries it again
-                        // since the client was never listed.
+                        // A failed bind or join skips this adapter; the next timer tick tries it
+                        // again since the client was never listed. The group is joined on this
+                        // adapter's address so announcements arrive on the interface they were
+                        // sent to.
                         client.Client.Bind(localEp);
+                        client.JoinMulticastGroup(multicastAddress, localAddress);
                     }
                     catch
                     {
@@ -256,9 +270,6 @@ namespace AlveBex
                         client.Close();
                         continue;
                     }
-                    // Joins the group on this adapter's address so announcements arrive on the
-                    // interface they were sent to.
-                    client.JoinMulticastGroup(multicastAddress, localAddress);
                     UdpClients.Add(client);
                     Console.WriteLine("UdpClient Added (" + localAddress.ToString() + ")");
 
@@ -279,7 +290,7 @@ namespace AlveBex
                 string packetString = Encoding.ASCII.GetString(payload);
                 // Only announcements from these cameras are queued; others are read and dropped.
                 if (packetString.Contains("VE NETWORK"))
-                    PacketQueue.Enqueue(packetString);
+                    lock (PacketQueue) PacketQueue.Enqueue(packetString);
 
                 // Re-arming after each datagram keeps one receive outstanding per socket for its
                 // whole life.
@@ -302,12 +313,11 @@ namespace AlveBex
         }
 
         /// <summary>
-        /// SingleOrDefault throws when an adapter has more than one IPv4 address, which fails the
-        /// whole adapter scan.
+        /// The first IPv4 address when an adapter has more than one.
         /// </summary>
         private IPAddress GetIpFromUnicastAddresses(NetworkInterface i) => (from ip in i.GetIPProperties().UnicastAddresses
                                                                             where ip.Address.AddressFamily == AddressFamily.InterNetwork
-                                                                            select ip.Address).SingleOrDefault();
+                                                                            select ip.Address).FirstOrDefault();
 
         /// <summary>
         /// Processes the UDP Packets contents.
@@ -393,8 +403,7 @@ namespace AlveBex
         /// </summary>
         public void Start()
         {
-            // Only gates socket creation; sockets already open keep receiving and queued packets
-            // keep being processed after Stop.
+            // The sockets are opened on the next tick of the receive timer.
             Active = true;
         }
 
@@ -403,7 +412,14 @@ namespace AlveBex
         /// </summary>
         public void Stop()
         {
-            Active = false;
+            // Closing the sockets ends their receive loops; packets still queued are dropped.
+            lock (UdpClients)
+            {
+                Active = false;
+                foreach (UdpClient client in UdpClients) client.Close();
+                UdpClients.Clear();
+            }
+            lock (PacketQueue) PacketQueue.Clear();
         }
 
         // Events

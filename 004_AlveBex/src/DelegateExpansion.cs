@@ -18,7 +18,7 @@ namespace AlveBex
             else
             {
                 // Non-control subscribers run on the calling timer thread.
-                return delgt.Method.Invoke(delgt.Target, new object[] { sender, e });
+                return delgt.DynamicInvoke(sender, e);
             }
         }
     }

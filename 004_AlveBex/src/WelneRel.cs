@@ -34,10 +34,10 @@ namespace AlveBex
 
         public int CompareTo(WelneRel device)
         {
-            // The four address bytes are read as a machine-order int, so on little-endian hosts
-            // the last octet weighs most, and addresses past 127 in that octet come out negative.
-            int b = BitConverter.ToInt32(device.Address.GetAddressBytes(), 0);
-            int a = BitConverter.ToInt32(Address.GetAddressBytes(), 0);
+            // The four address bytes are in network order, so they are turned to host order and
+            // compared unsigned: the first octet weighs most on any machine.
+            uint b = (uint)IPAddress.NetworkToHostOrder(BitConverter.ToInt32(device.Address.GetAddressBytes(), 0));
+            uint a = (uint)IPAddress.NetworkToHostOrder(BitConverter.ToInt32(Address.GetAddressBytes(), 0));
             if (b == a)
                 return 0;
             if (b > a)

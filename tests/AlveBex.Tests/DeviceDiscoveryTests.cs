@@ -55,13 +55,18 @@ namespace AlveBex.Tests
             List<IPAddress> added = new List<IPAddress>();
             List<IPAddress> removed = new List<IPAddress>();
             discovery.DeviceAdded += (s, e) => added.Add(e.Address);
+            // A second subscriber hears of each camera too.
+            List<IPAddress> alsoAdded = new List<IPAddress>();
+            discovery.DeviceAdded += (s, e) => alsoAdded.Add(e.Address);
             discovery.DeviceRemoved += (s, e) => removed.Add(e.Address);
             discovery.Start();
             IPAddress camera = IPAddress.Parse("127.0.0.7");
 
             // The sockets are opened on the next one-second tick; keep announcing until one is heard.
-            Assert.True(WaitFor(() => { Announce(Announcement("127.0.0.7", "Gate")); return added.Contains(camera); }, 5000));
+            // Each time a burst, which the overlapping queue timer runs share out.
+            Assert.True(WaitFor(() => { for (int i = 0; i < 20; i++) Announce(Announcement("127.0.0.7", "Gate")); return added.Contains(camera); }, 5000));
             WelneRel device = discovery.DiscoveredDeviceList.Single(d => d.Address.Equals(camera));
+            Assert.Equal(added, alsoAdded);
             Assert.Equal("Gate", device.Name);
             Assert.Equal(80, device.BatteryLevel);
             Assert.Equal(120, device.BatteryTimeRemaining);
@@ -83,6 +88,13 @@ namespace AlveBex.Tests
             Assert.True(WaitFor(() => removed.Contains(camera), 15000));
             Assert.InRange(silence.ElapsedMilliseconds, 7000, 12000);
             Assert.DoesNotContain(discovery.DiscoveredDeviceList, d => d.Address.Equals(camera));
+
+            // Once stopped nothing more is heard, until discovery is started again.
+            discovery.Stop();
+            IPAddress later = IPAddress.Parse("127.0.0.9");
+            Assert.False(WaitFor(() => { Announce(Announcement("127.0.0.9", "Later")); return added.Contains(later); }, 2500));
+            discovery.Start();
+            Assert.True(WaitFor(() => { Announce(Announcement("127.0.0.9", "Later")); return added.Contains(later); }, 5000));
             discovery.Stop();
         }
     }
