@@ -19,7 +19,7 @@ namespace VideoPlayer
             else
             {
                 // Non-control subscribers run on the player thread.
-                return delgt.Method.Invoke(delgt.Target, new object[] { sender, e });
+                return delgt.DynamicInvoke(sender, e);
             }
         }
     }

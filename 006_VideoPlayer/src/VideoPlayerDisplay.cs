@@ -302,9 +302,10 @@ namespace VideoPlayer
                     break;
 
                 case "AudioMute":
-                    // Mute is the only setting applied to the running player at once. It runs on
+                    // Mute is the only setting applied to the running players at once. It runs on
                     // the thread that set AudioMute.
                     MediaPlayer.Mute = AudioMute_Value;
+                    DiskPlayer.Mute = AudioMute_Value;
                     break;
             }
 
@@ -385,15 +386,16 @@ namespace VideoPlayer
             while (true)
             {
                 // While files are queued the stream is never opened, so queuing a file also ends a
-                // running stream at its next one-second check.
-                if (PlayList.Count > 0)
+                // running stream at its next one-second check. With Play false neither is opened.
+                if (PlayList.Count > 0 && Play)
                 {
                     // A failure to create or open media ends only this pass; the loop retries on
                     // the next one.
                     try
                     {
-                        //Create the media.
+                        //Create the media, freeing the last file's.
 
+                        if (DiskMedia != null) DiskMedia.Dispose();
                         DiskMedia = MediaFactory.CreateMedia<Contract.IMediaFromFile>(PlayList.Dequeue());
 
 
@@ -447,6 +449,9 @@ namespace VideoPlayer
                         // Rebuilt on every connect, so changes to the transport, multicast and
                         // cache settings take effect only on the next reconnect.
                         UpdateOptionString();
+
+                        // The media of the last connection is freed before the next is made.
+                        if (Media != null) Media.Dispose();
 
                         // The suffix is appended with no separator, so the MRL must already end
                         // with whatever separator the path needs before jpeg or h264.sdp is added.
@@ -583,8 +588,8 @@ namespace VideoPlayer
 
                     MediaPlayer.Stop();
                     // When more files are queued the disk player is left running, because the next
-                    // pass opens the next file on it.
-                    if (PlayList.Count == 0)
+                    // pass opens the next file on it, unless Play is false.
+                    if (PlayList.Count == 0 || !Play)
                     {
                         DiskPlayer.Stop();
                     }

@@ -53,7 +53,7 @@ namespace Declarations.Media
     /// <summary>
     /// A media source given by its MRL and options.
     /// </summary>
-    public interface IMedia
+    public interface IMedia : IDisposable
     {
         void Parse(bool sync);
     }

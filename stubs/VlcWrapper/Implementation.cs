@@ -53,6 +53,13 @@ namespace Implementation
         {
         }
 
+        /// <summary>
+        /// Nothing native is held, so there is nothing to free.
+        /// </summary>
+        public void Dispose()
+        {
+        }
+
         public override string ToString()
         {
             return Options.Length == 0 ? Mrl : Mrl + " " + string.Join(" ", Options);

@@ -146,6 +146,31 @@ namespace VideoPlayer.Tests
         }
 
         [Fact]
+        public void PlayFalseStopsTheFileAndHoldsTheQueueUntilPlayAgain()
+        {
+            string first = Path.GetTempFileName(), second = Path.GetTempFileName();
+            try
+            {
+                Host.Player.PlayList.Enqueue(first);
+                Host.Player.PlayList.Enqueue(second);
+                Assert.True(PumpUntil(() => Host.Events.Contains("Disk"), 5000));
+
+                Host.Player.Play = false;
+                Assert.True(PumpUntil(() => Output.Snapshot().Contains("VLC stand-in Stop: " + first), 2000));
+                PumpUntil(() => false, 1500);
+                Assert.Empty(Opened(second));
+
+                Host.Player.Play = true;
+                Assert.True(PumpUntil(() => Opened(second).Length > 0, 2000));
+            }
+            finally
+            {
+                File.Delete(first);
+                File.Delete(second);
+            }
+        }
+
+        [Fact]
         public void UnreachableStreamRaisesNoPlayingStream()
         {
             TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
