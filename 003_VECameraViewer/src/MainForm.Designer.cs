@@ -51,7 +51,7 @@ namespace VE_Camera_Viewer
             this.LayoutLabel = new MetroFramework.Controls.MetroLabel();
             this.Layout_Video = new System.Windows.Forms.TableLayoutPanel();
             this.SystemTimer = new System.Windows.Forms.Timer(this.components);
-            this.ActiwelneRelListPanel = new System.Windows.Forms.FlowLayoutPanel();
+            this.ActiveDeviceListPanel = new System.Windows.Forms.FlowLayoutPanel();
             this.VideoLayoutContainer = new System.Windows.Forms.TableLayoutPanel();
             this.DeviceListHeading = new System.Windows.Forms.TableLayoutPanel();
             this.LabelDeviceList = new MetroFramework.Controls.MetroLabel();
@@ -529,26 +529,26 @@ namespace VE_Camera_Viewer
             this.SystemTimer.Interval = 500;
             this.SystemTimer.Tick += new System.EventHandler(this.SystemTimer_Tick);
             // 
-            // ActiwelneRelListPanel
+            // ActiveDeviceListPanel
             // 
-            this.ActiwelneRelListPanel.AllowDrop = true;
-            this.ActiwelneRelListPanel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.ActiveDeviceListPanel.AllowDrop = true;
+            this.ActiveDeviceListPanel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left)));
-            this.ActiwelneRelListPanel.AutoScroll = true;
-            this.ActiwelneRelListPanel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(17)))), ((int)(((byte)(17)))), ((int)(((byte)(17)))));
-            this.ActiwelneRelListPanel.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
-            this.ActiwelneRelListPanel.Location = new System.Drawing.Point(13, 414);
-            this.ActiwelneRelListPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 3);
-            this.ActiwelneRelListPanel.Name = "ActiwelneRelListPanel";
-            this.ActiwelneRelListPanel.Padding = new System.Windows.Forms.Padding(3, 0, 3, 0);
-            this.ActiwelneRelListPanel.Size = new System.Drawing.Size(200, 307);
-            this.ActiwelneRelListPanel.TabIndex = 9;
-            this.ActiwelneRelListPanel.WrapContents = false;
-            this.ActiwelneRelListPanel.ControlAdded += new System.Windows.Forms.ControlEventHandler(this.ActiwelneRelListPanel_ControlAdded);
-            this.ActiwelneRelListPanel.ControlRemoved += new System.Windows.Forms.ControlEventHandler(this.ActiwelneRelListPanel_ControlRemoved);
-            this.ActiwelneRelListPanel.DragDrop += new System.Windows.Forms.DragEventHandler(this.ActiwelneRelListPanel_DragDrop);
-            this.ActiwelneRelListPanel.DragEnter += new System.Windows.Forms.DragEventHandler(this.ActiwelneRelListPanel_DragEnter);
-            this.ActiwelneRelListPanel.DragOver += new System.Windows.Forms.DragEventHandler(this.ActiwelneRelListPanel_DragOver);
+            this.ActiveDeviceListPanel.AutoScroll = true;
+            this.ActiveDeviceListPanel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(17)))), ((int)(((byte)(17)))), ((int)(((byte)(17)))));
+            this.ActiveDeviceListPanel.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.ActiveDeviceListPanel.Location = new System.Drawing.Point(13, 414);
+            this.ActiveDeviceListPanel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 3);
+            this.ActiveDeviceListPanel.Name = "ActiveDeviceListPanel";
+            this.ActiveDeviceListPanel.Padding = new System.Windows.Forms.Padding(3, 0, 3, 0);
+            this.ActiveDeviceListPanel.Size = new System.Drawing.Size(200, 307);
+            this.ActiveDeviceListPanel.TabIndex = 9;
+            this.ActiveDeviceListPanel.WrapContents = false;
+            this.ActiveDeviceListPanel.ControlAdded += new System.Windows.Forms.ControlEventHandler(this.ActiveDeviceListPanel_ControlAdded);
+            this.ActiveDeviceListPanel.ControlRemoved += new System.Windows.Forms.ControlEventHandler(this.ActiveDeviceListPanel_ControlRemoved);
+            this.ActiveDeviceListPanel.DragDrop += new System.Windows.Forms.DragEventHandler(this.ActiveDeviceListPanel_DragDrop);
+            this.ActiveDeviceListPanel.DragEnter += new System.Windows.Forms.DragEventHandler(this.ActiveDeviceListPanel_DragEnter);
+            this.ActiveDeviceListPanel.DragOver += new System.Windows.Forms.DragEventHandler(this.ActiveDeviceListPanel_DragOver);
             // 
             // VideoLayoutContainer
             // 
@@ -1283,7 +1283,7 @@ namespace VE_Camera_Viewer
             this.Controls.Add(this.AddDevicePanel);
             this.Controls.Add(this.DeviceListHeading);
             this.Controls.Add(this.VideoLayoutContainer);
-            this.Controls.Add(this.ActiwelneRelListPanel);
+            this.Controls.Add(this.ActiveDeviceListPanel);
             this.Controls.Add(this.OptionsMenu);
             this.Controls.Add(this.LayoutController);
             this.Controls.Add(this.VideoContainerTray);
@@ -1341,7 +1341,7 @@ private System.Windows.Forms.TableLayoutPanel OptionsMenu;
 private System.Windows.Forms.TableLayoutPanel Layout_Video;
 private System.Windows.Forms.Timer SystemTimer;
 private System.Windows.Forms.PictureBox IconAdvancedLock;
-private System.Windows.Forms.FlowLayoutPanel ActiwelneRelListPanel;
+private System.Windows.Forms.FlowLayoutPanel ActiveDeviceListPanel;
 private System.Windows.Forms.PictureBox Layout_9Icons;
 private System.Windows.Forms.PictureBox Layout_3x3;
 private System.Windows.Forms.PictureBox Layout_2x2;

@@ -261,7 +261,7 @@ namespace VE_Camera_Viewer
 
             ChangeVideoLayout(Settings.Default.VideoLayout);
 
-            ActiwelneRelListPanel.Controls.Clear();
+            ActiveDeviceListPanel.Controls.Clear();
 
             // Setting is null on the first run, before any tile list has been saved. FormClosing
             // also relies on it being non-null.
@@ -274,7 +274,7 @@ namespace VE_Camera_Viewer
             {
                 // A saved address that does not parse throws here and stops the form from being
                 // built.
-                ActiwelneRelListPanel.Controls.Add(new DeviceTile(T.Name, IPAddress.Parse(T.Address), T.AutoDescovered, T.VideoEnabled));
+                ActiveDeviceListPanel.Controls.Add(new DeviceTile(T.Name, IPAddress.Parse(T.Address), T.AutoDescovered, T.VideoEnabled));
             }
         }
         public void InitializeSounder()
@@ -593,7 +593,7 @@ namespace VE_Camera_Viewer
         public void DeselectAllCameras()
         {
             foreach (VideoModulePanel vmp in VideoPlayers) vmp.Selected = false;
-            foreach (DeviceTile dt in ActiwelneRelListPanel.Controls) dt.Selected = false;
+            foreach (DeviceTile dt in ActiveDeviceListPanel.Controls) dt.Selected = false;
         }
 
         /// <summary>
@@ -637,7 +637,7 @@ namespace VE_Camera_Viewer
         {
             bool Found = false;
 
-            foreach (DeviceTile Tile in ActiwelneRelListPanel.Controls)
+            foreach (DeviceTile Tile in ActiveDeviceListPanel.Controls)
             {
                 if (Tile.DeviceAddress.Equals(Address)) Found = true;
             }
@@ -656,7 +656,7 @@ namespace VE_Camera_Viewer
         private void SelectDeviceTile(IPAddress Address)
         {
             int? pos = GetDeviceTilePosition(Address);
-            if (pos != null) (ActiwelneRelListPanel.Controls[pos.Value] as DeviceTile).Selected = true;
+            if (pos != null) (ActiveDeviceListPanel.Controls[pos.Value] as DeviceTile).Selected = true;
         }
 
         /// <summary>
@@ -665,11 +665,11 @@ namespace VE_Camera_Viewer
         /// </summary>
         private int? GetDeviceTilePosition(IPAddress Address)
         {
-            for (int a = 0; a < ActiwelneRelListPanel.Controls.Count; a++)
+            for (int a = 0; a < ActiveDeviceListPanel.Controls.Count; a++)
             {
-                if ((ActiwelneRelListPanel.Controls[a] as DeviceTile).DeviceAddress != null)
+                if ((ActiveDeviceListPanel.Controls[a] as DeviceTile).DeviceAddress != null)
                 {
-                    if ((ActiwelneRelListPanel.Controls[a] as DeviceTile).DeviceAddress.Equals(Address)) return a;
+                    if ((ActiveDeviceListPanel.Controls[a] as DeviceTile).DeviceAddress.Equals(Address)) return a;
                 }
             }
             return null;
@@ -745,7 +745,7 @@ namespace VE_Camera_Viewer
                 VideoPlayers[a].DeviceAddress = IPAddress.Parse("0.0.0.0");
                 VideoPlayers[a].Visible = false;
             }
-            foreach(DeviceTile dt in ActiwelneRelListPanel.Controls)
+            foreach(DeviceTile dt in ActiveDeviceListPanel.Controls)
             {
                 if (dt.VideoEnabled)
                 {
@@ -836,7 +836,7 @@ namespace VE_Camera_Viewer
         {
             string Output = "Panel List:" + System.Environment.NewLine;
 
-            foreach (Control c in ActiwelneRelListPanel.Controls)
+            foreach (Control c in ActiveDeviceListPanel.Controls)
             {
                 if (c is DeviceTile)
                 {
@@ -862,7 +862,7 @@ namespace VE_Camera_Viewer
         private void SyncDeviceListOrder()
         {
             int Count = 0;
-            foreach (Control c in ActiwelneRelListPanel.Controls)
+            foreach (Control c in ActiveDeviceListPanel.Controls)
             {
                 DeviceTile dt = c as DeviceTile;
 
@@ -933,9 +933,9 @@ namespace VE_Camera_Viewer
             {
                 bool Found = false;
 
-                for (int a = 0; a < ActiwelneRelListPanel.Controls.Count; a++)
+                for (int a = 0; a < ActiveDeviceListPanel.Controls.Count; a++)
                 {
-                    if ((ActiwelneRelListPanel.Controls[a] as DeviceTile).DeviceAddress.Equals(v.DeviceAddress))
+                    if ((ActiveDeviceListPanel.Controls[a] as DeviceTile).DeviceAddress.Equals(v.DeviceAddress))
                     {
                         Found = true;
                     }
@@ -949,18 +949,18 @@ namespace VE_Camera_Viewer
                 }
             }
 
-            for (int a = 0; a < ActiwelneRelListPanel.Controls.Count; a++)
+            for (int a = 0; a < ActiveDeviceListPanel.Controls.Count; a++)
             {
                 //Device tile in List
-                Position = GetVideoPosition((ActiwelneRelListPanel.Controls[a] as DeviceTile).DeviceAddress);
+                Position = GetVideoPosition((ActiveDeviceListPanel.Controls[a] as DeviceTile).DeviceAddress);
 
                 // Tiles after the ninth get no slot. If such a tile still has a player, that
                 // player is sent back to the tray in the else branch.
-                if ((a < ActiwelneRelListPanel.Controls.Count) && (a < 9)) //Only pack videos that exist in device list
+                if ((a < ActiveDeviceListPanel.Controls.Count) && (a < 9)) //Only pack videos that exist in device list
                 {
                     if (!Position.HasValue)//Is address not currently on show screen?
                     {
-                        Position = AddVideoToPosition((ActiwelneRelListPanel.Controls[a] as DeviceTile).DeviceAddress, a);
+                        Position = AddVideoToPosition((ActiveDeviceListPanel.Controls[a] as DeviceTile).DeviceAddress, a);
                     }
 
                     if (Position.HasValue)
@@ -988,14 +988,14 @@ namespace VE_Camera_Viewer
                         // The player's Enabled state follows the tile's VideoEnabled flag. It is
                         // written only when it differs, so the player sees a change only when the
                         // flag changes.
-                        if ((ActiwelneRelListPanel.Controls[a] as DeviceTile).VideoEnabled)
+                        if ((ActiveDeviceListPanel.Controls[a] as DeviceTile).VideoEnabled)
                         {
                             if (!(VideoPlayers[Position.Value]).Enabled)
                             {
                                 (VideoPlayers[Position.Value]).Enabled = true;
                             }
                         }
-                        else if(!(ActiwelneRelListPanel.Controls[a] as DeviceTile).VideoEnabled)
+                        else if(!(ActiveDeviceListPanel.Controls[a] as DeviceTile).VideoEnabled)
                         {
                             if ((VideoPlayers[Position.Value]).Enabled)
                             {
@@ -1069,47 +1069,47 @@ namespace VE_Camera_Viewer
                 if (!CheckTileExists(DeviceDiscover.DiscoveredDeviceList[a].Address) &&
                     !DeviceDiscover.DiscoveredDeviceList[a].Address.Equals(IPAddress.Parse("0.0.0.0")))
                 {
-                    ActiwelneRelListPanel.Controls.Add(new DeviceTile(DeviceDiscover.DiscoveredDeviceList[a].Address, true));
+                    ActiveDeviceListPanel.Controls.Add(new DeviceTile(DeviceDiscover.DiscoveredDeviceList[a].Address, true));
                 }
             }
 
             Position = new Nullable<int>(0);
             // Walks backwards so that RemoveAt does not shift the tiles still to be visited. For
             // example, removing index 2 of 5 leaves indexes 0 and 1 where they were.
-            for (int a = (ActiwelneRelListPanel.Controls.Count - 1); a >= 0; a--)
+            for (int a = (ActiveDeviceListPanel.Controls.Count - 1); a >= 0; a--)
             {
-                if ((ActiwelneRelListPanel.Controls[a] as DeviceTile).RemoveFlag)
+                if ((ActiveDeviceListPanel.Controls[a] as DeviceTile).RemoveFlag)
                 {
-                    ActiwelneRelListPanel.Controls.RemoveAt(a);
+                    ActiveDeviceListPanel.Controls.RemoveAt(a);
                 }
                 else
                 {
-                    Position = GetDeviceListPosition((ActiwelneRelListPanel.Controls[a] as DeviceTile).DeviceAddress);
+                    Position = GetDeviceListPosition((ActiveDeviceListPanel.Controls[a] as DeviceTile).DeviceAddress);
                     if (!Position.HasValue) //If device no longer exists on tile list update status indicator
                     {
                         // Only auto-discovered tiles follow discovery. Manually added tiles keep
                         // their own name and status even when discovery lists the same address.
-                        if ((ActiwelneRelListPanel.Controls[a] as DeviceTile).AutoDiscovered)
+                        if ((ActiveDeviceListPanel.Controls[a] as DeviceTile).AutoDiscovered)
                         {
-                            if ((ActiwelneRelListPanel.Controls[a] as DeviceTile).Available)
+                            if ((ActiveDeviceListPanel.Controls[a] as DeviceTile).Available)
                             {
-                                (ActiwelneRelListPanel.Controls[a] as DeviceTile).Available = false;
+                                (ActiveDeviceListPanel.Controls[a] as DeviceTile).Available = false;
                             }
                         }
                     }
                     else
                     {
-                        if ((ActiwelneRelListPanel.Controls[a] as DeviceTile).AutoDiscovered)
+                        if ((ActiveDeviceListPanel.Controls[a] as DeviceTile).AutoDiscovered)
                         {
-                            if (!(ActiwelneRelListPanel.Controls[a] as DeviceTile).Available) (ActiwelneRelListPanel.Controls[a] as DeviceTile).Available = true;
-                            (ActiwelneRelListPanel.Controls[a] as DeviceTile).DeviceName = DeviceDiscover.DiscoveredDeviceList[Position.Value].Name;
-                            (ActiwelneRelListPanel.Controls[a] as DeviceTile).BatteryPercent = DeviceDiscover.DiscoveredDeviceList[Position.Value].BatteryLevel;
-                            (ActiwelneRelListPanel.Controls[a] as DeviceTile).BatteryTime = DeviceDiscover.DiscoveredDeviceList[Position.Value].BatteryTimeRemaining;
-                            (ActiwelneRelListPanel.Controls[a] as DeviceTile).Trigger1Alarm = DeviceDiscover.DiscoveredDeviceList[Position.Value].Alarm1;
-                            (ActiwelneRelListPanel.Controls[a] as DeviceTile).Trigger2Alarm = DeviceDiscover.DiscoveredDeviceList[Position.Value].Alarm2;
-                            (ActiwelneRelListPanel.Controls[a] as DeviceTile).MotionAlarm = DeviceDiscover.DiscoveredDeviceList[Position.Value].MotionTrigger;
-                            (ActiwelneRelListPanel.Controls[a] as DeviceTile).LightAlarm = DeviceDiscover.DiscoveredDeviceList[Position.Value].LightLevelTrigger;
-                            (ActiwelneRelListPanel.Controls[a] as DeviceTile).Recording = DeviceDiscover.DiscoveredDeviceList[Position.Value].RecordStatus;
+                            if (!(ActiveDeviceListPanel.Controls[a] as DeviceTile).Available) (ActiveDeviceListPanel.Controls[a] as DeviceTile).Available = true;
+                            (ActiveDeviceListPanel.Controls[a] as DeviceTile).DeviceName = DeviceDiscover.DiscoveredDeviceList[Position.Value].Name;
+                            (ActiveDeviceListPanel.Controls[a] as DeviceTile).BatteryPercent = DeviceDiscover.DiscoveredDeviceList[Position.Value].BatteryLevel;
+                            (ActiveDeviceListPanel.Controls[a] as DeviceTile).BatteryTime = DeviceDiscover.DiscoveredDeviceList[Position.Value].BatteryTimeRemaining;
+                            (ActiveDeviceListPanel.Controls[a] as DeviceTile).Trigger1Alarm = DeviceDiscover.DiscoveredDeviceList[Position.Value].Alarm1;
+                            (ActiveDeviceListPanel.Controls[a] as DeviceTile).Trigger2Alarm = DeviceDiscover.DiscoveredDeviceList[Position.Value].Alarm2;
+                            (ActiveDeviceListPanel.Controls[a] as DeviceTile).MotionAlarm = DeviceDiscover.DiscoveredDeviceList[Position.Value].MotionTrigger;
+                            (ActiveDeviceListPanel.Controls[a] as DeviceTile).LightAlarm = DeviceDiscover.DiscoveredDeviceList[Position.Value].LightLevelTrigger;
+                            (ActiveDeviceListPanel.Controls[a] as DeviceTile).Recording = DeviceDiscover.DiscoveredDeviceList[Position.Value].RecordStatus;
                         }
                     }
                 }
@@ -1172,7 +1172,7 @@ namespace VE_Camera_Viewer
         private void SyncStatus()//Update Video Modules to show status
         {
             int? Position = new Nullable<int>(0);
-            foreach (DeviceTile tile in ActiwelneRelListPanel.Controls)
+            foreach (DeviceTile tile in ActiveDeviceListPanel.Controls)
             {
                 Position = GetVideoPosition(tile.DeviceAddress);
                 if (Position.HasValue)
@@ -1351,7 +1351,7 @@ namespace VE_Camera_Viewer
         {
             Settings.Default.Setting.Clear();
 
-            foreach (DeviceTile dt in ActiwelneRelListPanel.Controls)
+            foreach (DeviceTile dt in ActiveDeviceListPanel.Controls)
             {
                 // The address text round-trips through IPAddress.Parse in the constructor.
                 Settings.Default.Setting.Add(new TileDetails(dt.DeviceName, dt.DeviceAddress.ToString(), dt.AutoDiscovered, dt.VideoEnabled));
@@ -1439,7 +1439,7 @@ namespace VE_Camera_Viewer
             UpdateVideoPositions();
         }
 
-        private void ActiwelneRelListPanel_DragEnter(object sender, DragEventArgs e)
+        private void ActiveDeviceListPanel_DragEnter(object sender, DragEventArgs e)
         {
             // Each drag starts over no tile, so the first tile it enters is reordered.
             CurrentlyOver = null;
@@ -1450,14 +1450,14 @@ namespace VE_Camera_Viewer
         /// sender is the panel the tile was dropped on, and T.Parent is the panel it came from. A
         /// tile already on this panel was reordered during DragOver, so nothing more is done.
         /// </summary>
-        private void ActiwelneRelListPanel_DragDrop(object sender, DragEventArgs e)
+        private void ActiveDeviceListPanel_DragDrop(object sender, DragEventArgs e)
         {
             DeviceTile T = (DeviceTile)e.Data.GetData(typeof(DeviceTile));
 
             FlowLayoutPanel sourceform = (FlowLayoutPanel)sender;
             FlowLayoutPanel targetform = (FlowLayoutPanel)T.Parent;
 
-            if (ActiwelneRelListPanel.Contains(T)) return;
+            if (ActiveDeviceListPanel.Contains(T)) return;
             if (targetform != sourceform)
             {
                 sourceform.Controls.Add(T);
@@ -1488,7 +1488,7 @@ namespace VE_Camera_Viewer
         /// DragOver fires repeatedly while the mouse moves. CurrentlyOver makes the reorder run
         /// once per tile entered, and gaps between tiles are ignored.
         /// </summary>
-        private void ActiwelneRelListPanel_DragOver(object sender, DragEventArgs e)
+        private void ActiveDeviceListPanel_DragOver(object sender, DragEventArgs e)
         {
             FlowLayoutPanel sourceform = (FlowLayoutPanel)sender;
 
@@ -1531,11 +1531,11 @@ namespace VE_Camera_Viewer
             Add_ErrorLabel.Text = "";
         }
 
-        private void ActiwelneRelListPanel_ControlAdded(object sender, ControlEventArgs e)
+        private void ActiveDeviceListPanel_ControlAdded(object sender, ControlEventArgs e)
         {
         }
 
-        private void ActiwelneRelListPanel_ControlRemoved(object sender, ControlEventArgs e)
+        private void ActiveDeviceListPanel_ControlRemoved(object sender, ControlEventArgs e)
         {
         }
 
@@ -1635,7 +1635,7 @@ namespace VE_Camera_Viewer
                 if (GetDeviceTilePosition(IPAddress.Parse(Add_Address.Text)) == null)
                 {
                     // A new tile is marked as manual and starts with video off.
-                    ActiwelneRelListPanel.Controls.Add(new DeviceTile(Add_Name.Text, IPAddress.Parse(Add_Address.Text), false, false));
+                    ActiveDeviceListPanel.Controls.Add(new DeviceTile(Add_Name.Text, IPAddress.Parse(Add_Address.Text), false, false));
                     // Closes the panel through its icon, which also re-enables the settings icon.
                     IconAddDevice_Click(sender, e);
                 }

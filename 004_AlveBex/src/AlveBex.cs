@@ -85,7 +85,7 @@ namespace AlveBex
         private static System.Timers.Timer PacketQueueTimer;
         private static System.Timers.Timer UdpReceiveTimer;
         public bool Active { get; private set; }
-        public List<WelneRel> DiscoveredDeviceList { get; private set; } = new List<WelneRel>();
+        public List<VeDevice> DiscoveredDeviceList { get; private set; } = new List<VeDevice>();
 
         // Queues
         static DeviceDiscovery()
@@ -186,7 +186,7 @@ namespace AlveBex
                     if (DiscoveredDeviceList[i].TimeoutCounter == 0)
                     {
                         string Address = DiscoveredDeviceList[i].Address.ToString();
-                        RemowelneRel(DiscoveredDeviceList[i].Address);
+                        RemoveDevice(DiscoveredDeviceList[i].Address);
                         DiscoveredDeviceList.RemoveAt(i);
                         SortDeviceList();
 
@@ -326,7 +326,7 @@ namespace AlveBex
         {
             bool NewDevice = false;
             if (Packet == null) return;
-            WelneRel device;
+            VeDevice device;
             IPAddress Address = null;
             try
             {
@@ -336,7 +336,7 @@ namespace AlveBex
                 device = CheckList(Address);
                 if (device == null)
                 {
-                    device = new WelneRel();
+                    device = new VeDevice();
                     // Added and announced before the fields are parsed, so a later parse failure
                     // leaves a camera with default values and a timeout of 10.
                     DiscoveredDeviceList.Add(device);
@@ -384,10 +384,10 @@ namespace AlveBex
         /// <summary>
         /// Checks if a device is already in the list by IP address.
         /// </summary>
-        private WelneRel CheckList(IPAddress a)
+        private VeDevice CheckList(IPAddress a)
         {
             // Matches on address only, so a camera that changes address shows up as a new device.
-            WelneRel device = DiscoveredDeviceList.Find(new Predicate<WelneRel>(d => d.Address.Equals(a)));
+            VeDevice device = DiscoveredDeviceList.Find(new Predicate<VeDevice>(d => d.Address.Equals(a)));
             if (device != null)
                 return device;
             return null;
@@ -451,7 +451,7 @@ namespace AlveBex
         }
 
         public event EventHandler<RemovedDeviceEventArgs> DeviceRemoved;
-        private void RemowelneRel(IPAddress Address)
+        private void RemoveDevice(IPAddress Address)
         {
             RemovedDeviceEventArgs e = new RemovedDeviceEventArgs();
             e.Address = Address;

@@ -65,7 +65,7 @@ namespace AlveBex.Tests
             // The sockets are opened on the next one-second tick; keep announcing until one is heard.
             // Each time a burst, which the overlapping queue timer runs share out.
             Assert.True(WaitFor(() => { for (int i = 0; i < 20; i++) Announce(Announcement("127.0.0.7", "Gate")); return added.Contains(camera); }, 5000));
-            WelneRel device = discovery.DiscoveredDeviceList.Single(d => d.Address.Equals(camera));
+            VeDevice device = discovery.DiscoveredDeviceList.Single(d => d.Address.Equals(camera));
             Assert.Equal(added, alsoAdded);
             Assert.Equal("Gate", device.Name);
             Assert.Equal(80, device.BatteryLevel);

@@ -277,7 +277,7 @@ namespace VECameraViewer.Tests
         public void DraggedTileTakesTheDropPlaceAndItsVideoSlot()
         {
             OpenForm(new TileDetails("A", "127.0.6.8", false, false), new TileDetails("B", "127.0.6.9", false, false));
-            FlowLayoutPanel list = Get<FlowLayoutPanel>(Form, "ActiwelneRelListPanel");
+            FlowLayoutPanel list = Get<FlowLayoutPanel>(Form, "ActiveDeviceListPanel");
             DeviceTile a = Tile("127.0.6.8"), b = Tile("127.0.6.9");
             int slotOfA = list.Controls.GetChildIndex(a);
             Assert.True(WaitFor(() => Slot(slotOfA).Contains(PlayerOf("127.0.6.8")), 3000));
@@ -457,7 +457,7 @@ namespace VECameraViewer.Tests
 
         private IEnumerable<DeviceTile> Tiles()
         {
-            return Get<FlowLayoutPanel>(Form, "ActiwelneRelListPanel").Controls.Cast<DeviceTile>();
+            return Get<FlowLayoutPanel>(Form, "ActiveDeviceListPanel").Controls.Cast<DeviceTile>();
         }
 
         private DeviceTile Tile(string address)

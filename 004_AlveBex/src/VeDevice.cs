@@ -7,7 +7,7 @@ namespace AlveBex
     /// Ordered by IPv4 address so the discovered list stays sorted; equal addresses compare as
     /// equal, which is how one camera is matched across announcements.
     /// </summary>
-    public class WelneRel : IComparable<WelneRel>
+    public class VeDevice : IComparable<VeDevice>
     {
         public string Name { get; set; } = "";
         public string Model { get; set; } = "";
@@ -32,7 +32,7 @@ namespace AlveBex
         // MediaStream
         public string MediaURL { get; set; } = "";
 
-        public int CompareTo(WelneRel device)
+        public int CompareTo(VeDevice device)
         {
             // The four address bytes are in network order, so they are turned to host order and
             // compared unsigned: the first octet weighs most on any machine.
