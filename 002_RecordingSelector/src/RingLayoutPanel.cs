@@ -222,10 +222,10 @@ namespace RecordingSelector
         {
             // Upper bound 60 in span mode (the whole hour), 59 in single mode (the last segment
             // index).
-            int condition = NumberOfValues;
+            int MaximumValue = NumberOfValues;
             if (SingleTime)
-                condition = NumberOfValues - 1;
-            if (SelectedValue < condition)
+                MaximumValue = NumberOfValues - 1;
+            if (SelectedValue < MaximumValue)
             {
                 SelectedValue++;
             }

@@ -156,7 +156,7 @@ namespace VE_Camera_Viewer
                 new Size(30,30)),
         };
 
-        UpdateBox Update = new UpdateBox();
+        UpdateBox UpdateDialog = new UpdateBox();
 
         bool KeyA, KeyD, KeyV = false;
 
@@ -349,15 +349,13 @@ namespace VE_Camera_Viewer
             {
                 if (CheckInternetConnection())
                 {
-                    string ServerVer = Application.ProductVersion.ToString();
-                    Version ServerVersion = new Version();
+                    string CurrentVer = Application.ProductVersion.ToString();
                     Version CurrentVersion = new Version();
-                    // ServerVersion holds the local product version and CurrentVersion holds the
-                    // one read from the server.
+                    Version LatestVersion = new Version();
                     try
                     {
                         //local version
-                        ServerVersion = new Version(ServerVer);
+                        CurrentVersion = new Version(CurrentVer);
 
                         RegexOptions options = RegexOptions.IgnoreCase | RegexOptions.Singleline;
                         // The server page must carry the version between body tags. Singleline
@@ -368,27 +366,27 @@ namespace VE_Camera_Viewer
 
                         if (matchResults.Success)
                         {
-                            String Currentver = matchResults.Groups["HTMLBody"].Value;
+                            String LatestVer = matchResults.Groups["HTMLBody"].Value;
                             // Must come after the download, which stores the whole page in this
                             // same field. This keeps only the dotted version for the dialog.
-                            LatestVersionAvailable = Currentver;
-                            CurrentVersion = new Version(Currentver);
+                            LatestVersionAvailable = LatestVer;
+                            LatestVersion = new Version(LatestVer);
                         }
                         else
                         {
-                            ServerVersion = new Version();
                             CurrentVersion = new Version();
+                            LatestVersion = new Version();
                         }
                     }
                     catch
                     {
                         // Both values are set to zero so the test below is false and no dialog
                         // opens.
-                        ServerVersion = new Version();
                         CurrentVersion = new Version();
+                        LatestVersion = new Version();
                     }
 
-                    if (ServerVersion < CurrentVersion)
+                    if (CurrentVersion < LatestVersion)
                     {
                         UISync.Execute(OpenUpdateDialog);
                         // Set only once the dialog has been queued, so the offer appears at most
@@ -401,25 +399,24 @@ namespace VE_Camera_Viewer
         }
 
         /// <summary>
-        /// Runs on the UI thread through UISync. Inside this class, the name Update refers to the
-        /// UpdateBox field, hiding the inherited Control.Update method.
+        /// Runs on the UI thread through UISync.
         /// </summary>
         public void OpenUpdateDialog()
         {
-            Update.UpdateCurrentVersion(Application.ProductVersion.ToString());
-            Update.UpdateLatestVersion(LatestVersionAvailable);
-            Update.UpdateDownloadLink(DownloadAddress);
-            Update.UpdateApplication += new EventHandler(Update_UpdateApplication);
-            Update.ShowDialog();
+            UpdateDialog.UpdateCurrentVersion(Application.ProductVersion.ToString());
+            UpdateDialog.UpdateLatestVersion(LatestVersionAvailable);
+            UpdateDialog.UpdateDownloadLink(DownloadAddress);
+            UpdateDialog.UpdateApplication += new EventHandler(UpdateDialog_UpdateApplication);
+            UpdateDialog.ShowDialog();
         }
 
         /// <summary>
         /// Application.Exit raises FormClosing, so the tile list is still saved before the
         /// application ends.
         /// </summary>
-        public void Update_UpdateApplication(Object sender, EventArgs e)
+        public void UpdateDialog_UpdateApplication(Object sender, EventArgs e)
         {
-            if(Update.CheckDownload())
+            if(UpdateDialog.CheckDownload())
             {
                 Application.Exit();
             }
@@ -1454,33 +1451,33 @@ namespace VE_Camera_Viewer
         {
             DeviceTile T = (DeviceTile)e.Data.GetData(typeof(DeviceTile));
 
-            FlowLayoutPanel sourceform = (FlowLayoutPanel)sender;
-            FlowLayoutPanel targetform = (FlowLayoutPanel)T.Parent;
+            FlowLayoutPanel targetPanel = (FlowLayoutPanel)sender;
+            FlowLayoutPanel sourcePanel = (FlowLayoutPanel)T.Parent;
 
             if (ActiveDeviceListPanel.Contains(T)) return;
-            if (targetform != sourceform)
+            if (sourcePanel != targetPanel)
             {
-                sourceform.Controls.Add(T);
+                targetPanel.Controls.Add(T);
 
-                Point p = sourceform.PointToClient(new Point(e.X, e.Y));
-                Control item = sourceform.GetChildAtPoint(p);
+                Point p = targetPanel.PointToClient(new Point(e.X, e.Y));
+                Control item = targetPanel.GetChildAtPoint(p);
                 // When the drop lands below the last tile, item is null and the index is -1.
                 // SetChildIndex treats -1 as a move to the end.
-                int index = sourceform.Controls.GetChildIndex(item, false);
+                int index = targetPanel.Controls.GetChildIndex(item, false);
 
-                sourceform.Controls.SetChildIndex(T, index);
+                targetPanel.Controls.SetChildIndex(T, index);
 
-                sourceform.Invalidate();
-                targetform.Invalidate();
+                targetPanel.Invalidate();
+                sourcePanel.Invalidate();
             }
             else
             {
-                Point p = sourceform.PointToClient(new Point(e.X, e.Y));
-                Control item = sourceform.GetChildAtPoint(p);
-                int index = sourceform.Controls.GetChildIndex(item, false);
+                Point p = targetPanel.PointToClient(new Point(e.X, e.Y));
+                Control item = targetPanel.GetChildAtPoint(p);
+                int index = targetPanel.Controls.GetChildIndex(item, false);
 
-                sourceform.Controls.SetChildIndex(T, index);
-                sourceform.Invalidate();
+                targetPanel.Controls.SetChildIndex(T, index);
+                targetPanel.Invalidate();
             }
         }
 
@@ -1490,34 +1487,34 @@ namespace VE_Camera_Viewer
         /// </summary>
         private void ActiveDeviceListPanel_DragOver(object sender, DragEventArgs e)
         {
-            FlowLayoutPanel sourceform = (FlowLayoutPanel)sender;
+            FlowLayoutPanel targetPanel = (FlowLayoutPanel)sender;
 
-            Point p = sourceform.PointToClient(new System.Drawing.Point(e.X, e.Y));
-            Control item = sourceform.GetChildAtPoint(p);
+            Point p = targetPanel.PointToClient(new System.Drawing.Point(e.X, e.Y));
+            Control item = targetPanel.GetChildAtPoint(p);
 
             if (CurrentlyOver == item || item == null) return;
 
             CurrentlyOver = item;
 
             DeviceTile Tile = (DeviceTile)e.Data.GetData(typeof(DeviceTile));
-            FlowLayoutPanel targetform = (FlowLayoutPanel)Tile.Parent;
+            FlowLayoutPanel sourcePanel = (FlowLayoutPanel)Tile.Parent;
 
-            if (targetform != sourceform)
+            if (sourcePanel != targetPanel)
             {
-                sourceform.Controls.Add(Tile);
+                targetPanel.Controls.Add(Tile);
 
-                int index = sourceform.Controls.GetChildIndex(item, false);
+                int index = targetPanel.Controls.GetChildIndex(item, false);
 
-                sourceform.Controls.SetChildIndex(Tile, index);
+                targetPanel.Controls.SetChildIndex(Tile, index);
 
-                sourceform.Invalidate();
-                targetform.Invalidate();
+                targetPanel.Invalidate();
+                sourcePanel.Invalidate();
             }
             else
             {
-                int index = sourceform.Controls.GetChildIndex(item, false);
-                sourceform.Controls.SetChildIndex(Tile, index);
-                sourceform.Invalidate();
+                int index = targetPanel.Controls.GetChildIndex(item, false);
+                targetPanel.Controls.SetChildIndex(Tile, index);
+                targetPanel.Invalidate();
             }
         }
 

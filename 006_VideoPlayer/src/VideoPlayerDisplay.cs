@@ -378,7 +378,7 @@ namespace VideoPlayer
         private void RunVideoPlayerThread()
         {
 
-            string Test = "";
+            string ConnectedMRL = "";
 
             
             int Loop = 0;
@@ -443,7 +443,7 @@ namespace VideoPlayer
                         // Snapshot of the MRL this connection was made with. The watch loop
                         // compares it with the current MRL, so assigning a new MRL ends the stream
                         // and reconnects to the new one.
-                        Test = MRL;
+                        ConnectedMRL = MRL;
 
 
                         // Rebuilt on every connect, so changes to the transport, multicast and
@@ -523,7 +523,7 @@ namespace VideoPlayer
                     // Stays here while the stream plays, the MRL is unchanged, no file is queued,
                     // Play is true and no update was requested. Any of these changes is noticed
                     // within about a second.
-                    while (MediaPlayer.IsPlaying && Test == MRL && PlayList.Count == 0 && Play && !UpdateRequired)
+                    while (MediaPlayer.IsPlaying && ConnectedMRL == MRL && PlayList.Count == 0 && Play && !UpdateRequired)
                     {
                         // A libVLC error is logged only when the message differs from the one seen
                         // on the previous check, so a repeated error is written once.

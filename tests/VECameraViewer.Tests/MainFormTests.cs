@@ -341,7 +341,7 @@ namespace VECameraViewer.Tests
             bool finished = false, downloaded = false, installable = false;
             OnUpdateDialog = dialog =>
             {
-                if (dialog != Get<Form>(Form, "Update"))
+                if (dialog != Get<Form>(Form, "UpdateDialog"))
                     dialog.Close();
                 else if (current == null)
                 {
