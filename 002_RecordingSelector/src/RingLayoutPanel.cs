@@ -114,14 +114,14 @@ namespace RecordingSelector
                                 RingForegroundBrush.Color = MotionColour;
                         }
                         RingGraphic.FillPie(RingForegroundBrush, new Rectangle(RingPoint, RingBGSize),
-                            Convert.ToSingle((value * 6) + ((6f - Angle) / 2f)) - 90f, Angle);
+                            (value * 6) + ((6f - Angle) / 2f) - 90f, Angle);
                     }
                     using (SolidBrush FGRingBackgroundBrush = new SolidBrush(BackColour))
                     {
                         // FillPie fills from the centre; overpainting the inner 138 circle leaves
                         // a band (156-138)/2 = 9 px wide.
                         RingGraphic.FillPie(FGRingBackgroundBrush, new Rectangle(FGTopLeft, RingFGSize),
-                            Convert.ToSingle((value * 6) - ((6f - Angle) / 2f)) - 90f, 6);
+                            (value * 6) - ((6f - Angle) / 2f) - 90f, 6);
                     }
                     value++;
                 }
@@ -178,7 +178,7 @@ namespace RecordingSelector
                     using (SolidBrush BGRingBackgroundBrush = new SolidBrush(BackColour))
                     {
                         RingGraphic.FillPie(BGRingBackgroundBrush, new Rectangle(new Point(21, 11), new Size(138, 138)),
-                            Convert.ToSingle(ValueStart * 6 - ((6f - Angle) / 2f)) - 90f, 6);
+                            ValueStart * 6 - ((6f - Angle) / 2f) - 90f, 6);
                     }
 
                     // Span mode lights segments 0..SelectedValue-1; single mode lights only
@@ -188,7 +188,7 @@ namespace RecordingSelector
                         using (SolidBrush RingForegroundBrush = new SolidBrush(SelectedColour))
                         {
                             RingGraphic.FillPie(RingForegroundBrush, new Rectangle(RingPoint, RingBGSize),
-                                Convert.ToSingle((ValueStart * 6) + ((6f - Angle) / 2f)) - 90f, Angle);
+                                (ValueStart * 6) + ((6f - Angle) / 2f) - 90f, Angle);
                         }
                     }
                     else
@@ -196,13 +196,13 @@ namespace RecordingSelector
                         using (SolidBrush RingBackgroundBrush = new SolidBrush(BackColour))
                         {
                             RingGraphic.FillPie(RingBackgroundBrush, new Rectangle(RingPoint, RingBGSize),
-                                Convert.ToSingle((ValueStart * 6) + ((6f - Angle) / 2f)) - 90f, Angle);
+                                (ValueStart * 6) + ((6f - Angle) / 2f) - 90f, Angle);
                         }
                     }
                     using (SolidBrush FGRingBackgroundBrush = new SolidBrush(BackColour))
                     {
                         RingGraphic.FillPie(FGRingBackgroundBrush, new Rectangle(FGTopLeft, RingFGSize),
-                            Convert.ToSingle((ValueStart * 6) - ((6f - Angle) / 2f)) - 90f, 6);
+                            (ValueStart * 6) - ((6f - Angle) / 2f) - 90f, 6);
                     }
 
                     ValueStart++;

@@ -349,13 +349,12 @@ namespace VE_Camera_Viewer
             {
                 if (CheckInternetConnection())
                 {
-                    string CurrentVer = Application.ProductVersion.ToString();
                     Version CurrentVersion = new Version();
                     Version LatestVersion = new Version();
                     try
                     {
                         //local version
-                        CurrentVersion = new Version(CurrentVer);
+                        CurrentVersion = new Version(Application.ProductVersion);
 
                         RegexOptions options = RegexOptions.IgnoreCase | RegexOptions.Singleline;
                         // The server page must carry the version between body tags. Singleline
@@ -403,7 +402,7 @@ namespace VE_Camera_Viewer
         /// </summary>
         public void OpenUpdateDialog()
         {
-            UpdateDialog.UpdateCurrentVersion(Application.ProductVersion.ToString());
+            UpdateDialog.UpdateCurrentVersion(Application.ProductVersion);
             UpdateDialog.UpdateLatestVersion(LatestVersionAvailable);
             UpdateDialog.UpdateDownloadLink(DownloadAddress);
             UpdateDialog.UpdateApplication += new EventHandler(UpdateDialog_UpdateApplication);
@@ -429,7 +428,7 @@ namespace VE_Camera_Viewer
         {
             try
             {
-                System.Net.IPHostEntry i = System.Net.Dns.GetHostEntry("downloads.example");
+                System.Net.Dns.GetHostEntry("downloads.example");
                 return true;
             }
             catch
@@ -785,7 +784,7 @@ namespace VE_Camera_Viewer
         /// </summary>
         private void ReOrderVideos()
         {
-            int Count = 0; ;
+            int Count = 0;
             //Change position of video displays
             //Orders videos so only still on screen get moved...
             foreach (VideoModulePanel v in VideoPlayers)
@@ -1614,7 +1613,7 @@ namespace VE_Camera_Viewer
         {
             try
             {
-                ushort Temp = Convert.ToUInt16(Add_Port.Text);
+                Convert.ToUInt16(Add_Port.Text);
                 Add_Port.WithError = false;
             }
             catch

@@ -387,10 +387,7 @@ namespace AlveBex
         private VeDevice CheckList(IPAddress a)
         {
             // Matches on address only, so a camera that changes address shows up as a new device.
-            VeDevice device = DiscoveredDeviceList.Find(new Predicate<VeDevice>(d => d.Address.Equals(a)));
-            if (device != null)
-                return device;
-            return null;
+            return DiscoveredDeviceList.Find(d => d.Address.Equals(a));
         }
 
         private void SortDeviceList()
