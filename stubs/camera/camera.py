@@ -2,7 +2,7 @@
 # Stand-in for one network camera (the device this program views), written from what this
 # repository's code sends to a camera and reads from it. One process is one camera, standing at
 # a loopback address of its own (127.0.0.2, 127.0.0.3, ...). It:
-#  - announces itself every second with the datagram DeviceDiscovery.ProcessPacket (004_AlveBex)
+#  - announces itself every second with the datagram DeviceDiscovery.ProcessPacket (src/AlveBex)
 #    parses, sent to port 1900 of each adapter that is up (not loopback) at that adapter's own
 #    address, where the program's discovery socket is bound;
 #  - answers DeviceTile's "rstat" request on TCP 9992 with a "stat" frame;
